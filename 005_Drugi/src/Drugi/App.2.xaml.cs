@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace drugi
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Effects;
+
+namespace drugi
+{
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+
+         private void Button_Click_1(object sender, RoutedEventArgs e)
+        {
+            bool flag = true;
+
+            // The checks stop at the first empty field, so only one message is shown per click.
+            if (imePrezime.Text == "")
+            {
+                MessageBox.Show("Unesi ime");
+                flag = false;
+            }
+            if (flag && indeks.Text == "")
+            {
+                MessageBox.Show("Unesi indeks");
+                flag = false;
+            }
+            if (flag && godina.Text == "")
+            {
+                MessageBox.Show("Unesi godinu");
+                flag = false;
+            }
+            if (flag && datum.Text == "")
+            {
+                MessageBox.Show("Unesi datum");
+                flag = false;
+            }
+            if (flag && poeni.Text == "")
+            {
+                MessageBox.Show("Unesi poene");
+                flag = false;
+            }
+           
+            if(flag)
+            {
+                string imePrezimeS = imePrezime.Text;
+                // Non-numeric text passes the empty checks and then makes Convert throw
+                // FormatException.
+                int indeksI = Convert.ToInt32(indeks.Text);
+                int godinaI = Convert.ToInt32(godina.Text);
+                // When SelectedDate is null, Convert gives DateTime.MinValue rather than throwing.
+                DateTime datumRodjenjaDT = Convert.ToDateTime(datum.SelectedDate);
+                double brojPoena = Convert.ToDouble(poeni.Text);
+
+                Student stud = new Student(indeksI, godinaI, imePrezimeS, datumRodjenjaDT, brojPoena);
+                listaStudenata.Items.Add(stud);
+            }
+        }
+        
+
+        private void ComboBox_SelectionChanged_1(object sender, SelectionChangedEventArgs e)
+        {
+            int x = Combo.SelectedIndex;
+            // Index 0 walks every listed student. Index -1 (no selection) and 1 do nothing.
+            if (x == 0)
+            {
+                int i = 0;
+                // The loop ends only when GetItemAt throws ArgumentOutOfRangeException past the
+                // last item. An empty list stops at i = 0.
+                while (true)
+                {
+                    try
+                    {
+                        object o = listaStudenata.Items.GetItemAt(i);
+                        string a = o.ToString();
+                    }
+                    catch (ArgumentOutOfRangeException)
+                    {
+                        break;
+                    }
+                    i++;
+                }
+            }
+            else if (x == 1)
+            {
+
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace prviPopravni
+{
+    /// <summary>
+    /// This exception carries the package that failed the trip's destination check.
+    /// </summary>
+    public class GreskaPutovanja : Exception
+    {
+        protected Aranzman aranzman;
+        public GreskaPutovanja(Aranzman a, string poruka) : base(poruka) { aranzman = a; }
+
+        public override string Message
+        {
+            get
+            {
+                // The whole package text, tickets included, goes into Message, so the package must
+                // already have tickets.
+                return aranzman.ToString() + " - " + base.Message;
+            }
+        }
+    }
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Input;
+
+namespace BradaLix
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        /// <summary>
+        /// Tree ordered by points, highest first; both lists hold copies of its in-order walk for
+        /// display.
+        /// </summary>
+        BinarnoStablo<Student> binarnostablo = new BinarnoStablo<Student>();
+        List<Student> listadesno = new List<Student>();
+        List<Student> listalevo = new List<Student>();
+
+        /// <summary>
+        /// Running maximum of points; starts at 15 and only ever grows as students are added.
+        /// </summary>
+        public double max = 15;
+        public MainWindow()
+        {
+            InitializeComponent();
+            textBox1.Text = "15";
+        }
+
+        private void dodajbt_Click(object sender, RoutedEventArgs e)
+        {
+            if(imebox.Text!=""&&indexbox.Text!=""&&godinabox.Text!=""&&brojbox.Text!="")
+            {
+                // int.Parse and double.Parse throw on non-numeric text; the birth date is the
+                // picker's DisplayDate.
+                binarnostablo.dodajVrednost(new Student(int.Parse(indexbox.Text), int.Parse(godinabox.Text), imebox.Text, datumpic.DisplayDate, double.Parse(brojbox.Text)));
+                osvezi();
+            }
+        }
+
+        private void comboBox1_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        { 
+            listadesno.Clear();
+            if(comboBox1.SelectedIndex==1)
+            {
+                // Halving uses integer division on the Max box, so Max 15 gives a threshold of 7,
+                // not 7.5.
+                foreach(Student stod in binarnostablo.VratiEnumeratoPremaSelekciji(x=>x.BrojPoena>int.Parse(textBox1.Text)/2))
+                {
+                   Student w = stod;
+                   listadesno.Add(w);
+                }
+                osvezi1();
+            }
+            if(comboBox1.SelectedIndex == 2)
+            {
+                 // Same integer threshold as above; only the birth year is checked, so any date in
+                 // 1991 or 1992 passes.
+                 foreach(Student stod in binarnostablo.VratiEnumeratoPremaSelekciji(x => x.BrojPoena < int.Parse(textBox1.Text) / 2 && ( x.Datumrodjenja.Year==1991 || x.Datumrodjenja.Year==1992)))
+                {
+                    Student w = stod;
+                    listadesno.Add(w);
+                }
+                osvezi1();
+            }
+
+        }
+        private void osvezi()
+        {
+            listabox.Items.Clear();
+            listalevo.Clear();
+            foreach (Student stod in binarnostablo.VratiEnumeratoPremaSelekciji(x=>true))
+            {
+                // Contains uses Student.Equals, which compares only points, so a second student
+                // with equal points is not listed and cannot raise max.
+                if(!listalevo.Contains(stod))
+                {
+                    listabox.Items.Add(stod.toString());
+                    listalevo.Add(stod);
+                    if(max<stod.BrojPoena)
+                    {
+                        max = stod.BrojPoena;
+                    }
+                 }
+            }
+            // Writing max back here is what the filters later read through int.Parse.
+            textBox1.Text = "" + max;
+        }
+        private void osvezi1()
+        {
+            // Reverses listadesno in place, so the positions used by button1_Click count from the
+            // end of the tree walk.
+            listadesno.Reverse();
+            listaboxdesno.Items.Clear();
+            foreach (Student stud in listadesno)
+            {
+                listaboxdesno.Items.Add(stud.toString());
+            }
+        }
+
+        private void button1_Click(object sender, RoutedEventArgs e)
+        {
+            if(textBox2.Text!="")
+            {
+                int j = 0;
+                foreach (Student stod in listadesno)
+                {
+                    // Positions start at 0; a number past the end leaves label7 unchanged.
+                    if (j==int.Parse(textBox2.Text))
+                    {
+                        label7.Content = stod.toString();
+                        break;
+                    }
+                    j++;
+                }
+            }
+        }
+
+        private void textBox2_PreviewStylusInAirMove(object sender, StylusEventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,128 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace IIpopravni
+{
+    /// <summary>
+    /// Predicate that decides which values the enumerator yields.
+    /// </summary>
+    public delegate bool Selektuj<T>(T t);
+    /// <summary>
+    /// The value is fixed at construction; child links can be reset only within this assembly.
+    /// </summary>
+    public class Cvor<T>
+    {
+       private T vrednost;
+
+       public T Vrednost
+       {
+           get { return vrednost; }
+       }
+       private  Cvor<T> levoDete;
+
+       public Cvor<T> LevoDete
+       {
+           get { return levoDete; }
+           internal set { levoDete = value; }
+       }
+       private Cvor<T> desnoDete;
+       
+        public Cvor<T> DesnoDete
+        {
+          get { return desnoDete; }
+          internal set { desnoDete = value; }
+        }
+        public Cvor(Cvor<T> levo,Cvor<T> desno, T t)
+        {
+            levoDete = levo;
+            desnoDete = desno;
+            vrednost = t;
+        }
+    }
+
+
+    /// <summary>
+    /// Opsta struktura binarnog stabla
+    /// </summary>
+    /// <typeparam name="T"></typeparam>
+    public class BinarnoStablo<T> where T:IComparable<T>
+    {
+        private Cvor<T> glava;
+
+        public List<string> lista = new List<string>();
+ 
+        /// <summary>
+        /// Adds the value of t as a new leaf, never t itself.
+        /// </summary>
+        public void dodajVrednost(Cvor<T> t)
+        {
+        
+            if (glava == null)
+            {
+                glava = new Cvor<T>(null,null, t.Vrednost);
+            }
+            else
+            {
+                Cvor<T> c = glava;
+                while (c!=null)
+                {
+                    // Only a node that compares greater sends the value left. Student.CompareTo
+                    // never returns 0, so equal points go right and duplicates are kept.
+                    if (c.Vrednost.CompareTo(t.Vrednost) == 1)
+                    {
+                        if (c.LevoDete == null) { c.LevoDete = new Cvor<T>(null, null, t.Vrednost); return; }
+                        c= c.LevoDete;
+                       
+                    }
+                    else
+                    {
+                        if (c.DesnoDete == null) { c.DesnoDete = new Cvor<T>(null, null, t.Vrednost); return; }
+                        c= c.DesnoDete;
+                    }
+                   
+                }
+            }
+        }
+        public void stampaj(Cvor<T> t)
+        {
+            Cvor<T> c = glava;
+            while (c!=null)
+            {
+                if (c.LevoDete != null) stampaj(c.LevoDete);
+                if (c.DesnoDete != null) stampaj(c.DesnoDete);                          
+            }
+            lista.Add(c.Vrednost.ToString());
+        }
+        /// <summary>
+        /// Prolazi kroz celo stablo i vraca sve vrednosti koji se poklapaju sa selektorom
+        /// </summary>
+        /// <param name="t"></param>
+        /// <returns></returns>
+        public IEnumerable<T> VratiEnumeratorPremaSelekciji(Selektuj<T> t)
+        {
+            
+            // In-order walk: push the left spine, pop the smallest pending node, then go into its
+            // right subtree. This yields values in ascending order, and nothing runs until the
+            // result is enumerated.
+            Stack<Cvor<T>> stek = new Stack<Cvor<T>>();
+            Cvor<T> c = glava;
+            while (c!=null || stek.Count > 0)
+            {
+                while (c != null)
+                {
+                    stek.Push(c);
+                    c = c.LevoDete;
+                }
+                c = stek.Pop();
+                if (t(c.Vrednost))
+                {
+                    yield return c.Vrednost; // kada se pozove citanje nove vrednosti, on krece odavde
+                }
+                c = c.DesnoDete;
+            }
+
+        }
+
+    }
+}

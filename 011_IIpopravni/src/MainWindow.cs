@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace IIpopravni
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+
+        BinarnoStablo<Student> stablo = new BinarnoStablo<Student>();
+        public MainWindow()
+        {
+            InitializeComponent();
+            comboBox1.Items.Add("Svi studenti koji imaju makar pola poena u odnosu na maksimalan broj poena u rastucem poretku");
+            comboBox1.Items.Add("Svi studenti koji imaju makar pola poena u odnosu na maksimalan broj poena i rodjeni su u 1991 ili 1992 godine u nerastucem poretku");
+            comboBox1.SelectedIndex = 0;
+
+        }
+
+        private void btnDodaj_Click(object sender, RoutedEventArgs e)
+        {
+            // Only emptiness is checked here; int.Parse below throws FormatException when the
+            // index or year is not a whole number.
+            if (txtBrojPoena.Text == "" || txtGodina.Text == "" || txtIme.Text == "" || txtIndeks.Text == "" || !datePicker.SelectedDate.HasValue)
+            {
+                MessageBox.Show("los unos");
+            }
+            else
+            {
+              
+                Student stud = new Student(int.Parse(txtIndeks.Text), int.Parse(txtGodina.Text), txtIme.Text, datePicker.SelectedDate.Value);
+                // The tree copies just the value into a node of its own, so this node's child
+                // links are never used.
+                Cvor<Student> c = new Cvor<Student>(null, null, stud);
+                stablo.dodajVrednost(c);
+                puniListu();
+                nadjiMax();
+             }
+          
+        }
+
+        private void nadjiMax()
+        {
+            
+        }
+
+        private void puniListu()
+        {
+            // The whole tree is listed again after every insert, so the old entries are cleared
+            // first.
+            lbPuni.Items.Clear();
+            // Every student passes this selector because Equals compares a name with itself, so
+            // the list holds the whole tree in ascending order of points.
+            IEnumerable<Student> lista = stablo.VratiEnumeratorPremaSelekciji(x => x.Equals(x));
+        
+            foreach (Student s2 in lista)
+            {
+                lbPuni.Items.Add(s2);
+            }
+        }
+    }
+}

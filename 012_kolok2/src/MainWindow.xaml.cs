@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+
+namespace kolok2
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        List<Student> lista;
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+
+        private void btnDodaj_Click(object sender, RoutedEventArgs e)
+        {
+            
+
+            // Every field is required. The date picker's Text is empty until a date is chosen.
+            if(txtImePrezime.Text!= "" && txtIndex.Text!="" && txtGodinaUpisa.Text!="" && datePicker1.Text!="" && txtBrojPoena.Text!="")
+            {
+                String imePrezime= txtImePrezime.Text;
+                // Parse throws on non-numeric text and uses the current culture.
+                Int32 index= int.Parse(txtIndex.Text);
+                Int32 godinaUpisa= int.Parse(txtGodinaUpisa.Text); 
+                DateTime datum= DateTime.Parse(datePicker1.Text);
+                Double brojPoena= double.Parse(txtBrojPoena.Text);
+
+                Student student = new Student(index, godinaUpisa, imePrezime, datum, brojPoena);
+
+                // The list box is rebuilt from the whole list on each add, so it always mirrors
+                // lista.
+                lbStudenti.Items.Clear();
+                
+                // The list is created lazily on the first successful add.
+                if (lista == null)
+                    lista = new List<Student>();
+                lista.Add(student);
+
+                foreach(Student s in lista)
+                {
+                    lbStudenti.Items.Add(s.ToString());
+                    // The inputs are cleared on every pass, but the date picker keeps its value.
+                    txtImePrezime.Clear();
+                    txtBrojPoena.Clear();
+                    txtGodinaUpisa.Clear();
+                    txtIndex.Clear();
+                }
+
+            }
+            else
+            {
+                MessageBox.Show("Unesi sve podatke");
+            }
+            // Filtering is skipped until at least one student exists.
+            if (lista == null)
+                return;
+            if(comboBox1.SelectedIndex==0)
+            {
+                // The threshold is half the maximum, compared strictly. With a maximum of 100,
+                // only scores above 50 show here. A score of exactly 50 appears in neither list.
+                var lista1 = from p in lista where p.BrojPoena > double.Parse(txtMaxPoena.Text)/2 orderby p.BrojPoena descending select p.ToString();
+
+                lbSortiranje.Items.Clear();
+
+                foreach (String s in lista1)
+                {
+                    lbSortiranje.Items.Add(s);
+                }
+
+            }
+            else if(comboBox1.SelectedIndex==1)
+            {
+                // Below half, sorted ascending so the lowest scores come first.
+                var lista1 = from p in lista where p.BrojPoena < double.Parse(txtMaxPoena.Text)/2 orderby p.BrojPoena select p.ToString();
+
+                lbSortiranje.Items.Clear();
+
+                foreach (String s in lista1)
+                {
+                    lbSortiranje.Items.Add(s);
+                }
+            }
+            
+        }
+
+        private void comboBox1_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+
+        }
+    }
+  
+}

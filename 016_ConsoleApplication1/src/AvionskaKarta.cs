@@ -1,0 +1,46 @@
+namespace ConsoleApplication1
+{
+    public class AvionskaKarta : Karta, IPopust
+    {
+        protected bool prtljag;
+        protected bool lastMinute;
+
+        public AvionskaKarta(string id, string poc, string kraj, double cena, double razdaljinaukm, bool prtljag,
+            bool last)
+            : base(id, poc, kraj, razdaljinaukm, cena)
+        {
+            this.prtljag = prtljag;
+            this.lastMinute = last;
+        }
+
+        public double Popust
+        {
+            get { return 0; }
+            set { value = (razdaljinaUKilometrima*cenaKartepoKilometru)/2; }
+
+        }
+
+        /// <summary>
+        /// Baggage adds a flat 100 and last minute subtracts Popust. Both can apply together.
+        /// </summary>
+        public override double dajCenuKarte()
+        {
+            if (prtljag)
+            {
+                if (lastMinute == true)
+                {
+                    return razdaljinaUKilometrima*cenaKartepoKilometru + 100 - Popust;
+                }
+
+                return razdaljinaUKilometrima*cenaKartepoKilometru + 100;
+
+            }
+            // Without baggage, 442 * 0.05 = 22.1 before any last-minute discount.
+            if (lastMinute == true)
+            {
+                return razdaljinaUKilometrima*cenaKartepoKilometru - Popust;
+            }
+            return razdaljinaUKilometrima*cenaKartepoKilometru;
+        }
+    }
+}

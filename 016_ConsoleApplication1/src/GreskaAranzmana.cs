@@ -1,0 +1,25 @@
+using System;
+using System;
+
+namespace ConsoleApplication1
+{
+    public class GreskaAranzmana : Exception
+    {
+        protected Karta karta;
+        string poruka;
+
+
+        /// <summary>
+        /// The message is kept here and not passed to Exception, so only ToString shows it.
+        /// </summary>
+        public GreskaAranzmana(Karta k1, string message)
+        {
+            karta = k1;
+            poruka = message;
+        }
+        public override string ToString()
+        {
+            return "String aranzmana " + poruka;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace PopravniII {
+    
+    
+    public partial class App : Application {
+    }
+}

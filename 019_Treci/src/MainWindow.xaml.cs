@@ -1,0 +1,117 @@
+using System;
+using System.Data.Linq;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Data.Linq.Mapping;
+
+namespace Treci
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        /// <summary>
+        /// Opens one data context for the window's lifetime; the refresh button and the goal-entry
+        /// window both reuse it.
+        /// </summary>
+        public MainWindow()
+        {
+            InitializeComponent();
+            dc =  new FudbalDataContext();
+            PopuniListView();
+             // Selecting by IDUtakmice makes listView1.SelectedValue the match ID rather than the
+             // whole row object.
+             listView1.SelectedValuePath = "IDUtakmice";
+            
+
+        }
+
+        /// <summary>
+        /// Builds "home:away" by counting Gol rows for this match per team ID. For example, 2 home
+        /// goals and 1 away goal give "2:1"; with no goals it gives "0:0".
+        /// </summary>
+        private string OdrediRezultat(int IDtekme, int IDDomacina, int IDGosta)
+        {
+             int BrojcanaVrednostDomacina = 0, BrojcanaVrednostGosta = 0 ;
+            string rezultat ;
+            var brojDomacih = (from gols in dc.Gols 
+                         where gols.IDUtakmice == IDtekme && gols.IDEkipe == IDDomacina
+                         select gols).Count() ;
+            var brojGostujucih = (from gols in dc.Gols
+                                  where gols.IDUtakmice == IDtekme && gols.IDEkipe == IDGosta
+                                  select gols).Count();
+            BrojcanaVrednostDomacina = brojDomacih ;
+            BrojcanaVrednostGosta = brojGostujucih ;
+
+
+
+            rezultat = BrojcanaVrednostDomacina.ToString() + ":" + BrojcanaVrednostGosta.ToString();
+            return rezultat;
+
+        }
+
+        /// <summary>
+        /// Turns elapsed time into a match minute or a status. 30 minutes after kickoff shows "30".
+        /// From 45 up to 60 it shows half-time. After 60 the 15-minute break is taken off, so 70
+        /// minutes shows "55".
+        /// </summary>
+        private string OdrediVreme(DateTime sadasnjeVreme, DateTime vremePocetkaUtakmice)
+        {
+            string vreme = " ";
+            int v = 0;
+            double razlika = sadasnjeVreme.Subtract(vremePocetkaUtakmice).TotalMinutes;
+            if (razlika <= 0)
+            {
+                vreme = "mec nije poceo";
+
+            }
+            else if (razlika < 60 && razlika >= 45)
+            {
+                vreme = "poluvreme";
+            }
+            else if (razlika > 60)
+            {
+
+                // Casting truncates, so 70.9 elapsed minutes becomes 70 and then 55.
+                v = (int)razlika - 15;
+                vreme = v.ToString();
+
+            }
+            else if (razlika > 0 && razlika < 45)
+            {
+                 v = (int)razlika ;
+                 vreme = v.ToString();
+            }
+            return vreme ;
+
+        }
+
+
+        private FudbalDataContext dc;
+
+       private void button1_Click(object sender, RoutedEventArgs e)
+       {
+           PopuniListView();
+       }
+
+
+        private void listView1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+           
+            // Passes the shared context and the list, so the new window works on the same change
+            // tracking as this one.
+            UnosNovogPogotkaWindow unosNovogPogotkaWindow = new UnosNovogPogotkaWindow(dc, listView1)
+            { Title = "Unos novog pogotka" };
+            unosNovogPogotkaWindow.Show();
+            
+
+
+        }
+
+       
+
+    }
+}

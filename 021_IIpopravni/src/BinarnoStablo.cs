@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+
+namespace II_popravni
+{
+    /// <summary>
+    /// Unbalanced binary search tree with no duplicate rejection. Values comparing greater go
+    /// right, and all others go left.
+    /// </summary>
+    public class BinarnoStablo<T> where T : IComparable<T>
+    {
+        private Cvor<T> glava;
+        public void DodajVrednost(T vrednost)
+        {
+            Cvor<T> cvor = new Cvor<T>(vrednost);
+            cvor.Levi = null;
+            cvor.Desni = null;
+            // The first value becomes the root. Inserting values in sorted order makes every later
+            // node a one-sided chain.
+            if (glava== null)
+            {
+                glava = cvor;
+                this.glava.Desni = null;
+                this.glava.Levi = null;
+
+            }
+            else
+            {
+                // Walks down from the root, keeping the last non-null node as the parent of the
+                // new leaf.
+                Cvor<T> corrente = glava;
+                Cvor<T> prethodni = null;
+                while(corrente!=null)
+                {
+                    if (cvor.CompareTo(corrente)==1)
+                    {
+                        prethodni = corrente;
+                        corrente = corrente.Desni;
+                        
+                    }
+                    else
+                    {
+                        prethodni = corrente;
+                        corrente = corrente.Levi;
+                        
+                    }
+                    
+                }
+                
+                    // Repeats the final comparison to decide which side of the parent gets the new
+                    // node.
+                    if (cvor.CompareTo(prethodni) == 1)
+                    {
+                        prethodni.Desni = cvor;
+                    }
+                    else
+                    {
+                        prethodni.Levi = cvor;
+                    }
+                
+
+            }
+
+        }
+        /// <summary>
+        /// In-order traversal, so nodes come out ascending. With points 5, 5 added in that order,
+        /// the second 5 lands left of the first and is listed first.
+        /// </summary>
+        public IEnumerator<Cvor<T>> GetEnumerator()
+        {
+            foreach(Cvor<T> cvor1 in Obilazak(glava))
+            {
+                yield return cvor1;
+
+            }
+            
+        }
+        /// <summary>
+        /// Recursive iterator: an empty subtree yields nothing, and the nesting depth equals the
+        /// tree height.
+        /// </summary>
+        private IEnumerable<Cvor<T>> Obilazak(Cvor<T> cvor)
+        {
+            if (cvor == null)
+            {
+                yield break;
+            }
+            foreach (Cvor<T> levi in Obilazak(cvor.Levi))
+            {
+                yield return levi;
+            }
+            yield return cvor;
+            foreach (Cvor<T> desni in Obilazak(cvor.Desni))
+            {
+                yield return desni;
+            }
+        }
+        public string StampajCvor(Cvor<T> cvor)
+        {
+            return cvor.Vrednost.ToString();
+        }
+        public void StampajStablo(Cvor<T> glava)
+        {
+            if (glava == null)
+            {
+
+
+            }
+            else
+            {
+                this.StampajStablo(glava.Levi);
+                StampajCvor(this.glava);
+                this.StampajStablo(glava.Desni);
+            }
+        }
+        public Cvor<T> VratiNti(Cvor<T> glava, int n)
+        {
+            if (n == -1)
+            {
+                return null;
+            }
+            VratiNti(glava.Levi, n - 1);
+            return glava;
+        }
+        public Cvor<T> this[int index]
+        {
+            get
+            {
+                return VratiNti(glava, index);
+            }
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+
+namespace II_popravni
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        List<Student> studenti;
+        BinarnoStablo<Student> stablo;
+
+        
+
+
+        public MainWindow()
+        {
+            InitializeComponent();
+            studenti = new List<Student>();
+            stablo = new BinarnoStablo<Student>();
+            
+
+     
+        }
+
+        private void btnDodaj_Click(object sender, RoutedEventArgs e)
+        {
+            // All five inputs must be filled in before parsing; a blank field only shows a message
+            // and nothing is added.
+            if(string.IsNullOrWhiteSpace(txtIme.Text)||string.IsNullOrWhiteSpace(txtIndeks.Text)||string.IsNullOrWhiteSpace(txtGodina.Text)||string.IsNullOrWhiteSpace(txtBrPoena.Text)||datePicker1.SelectedDate==null)
+            {
+                MessageBox.Show("Morate popuniti sva polja!");
+                txtIme.Focus();
+            }
+            else
+            {
+                // int.Parse and double.Parse throw on non-numeric text, and double.Parse reads the
+                // decimal separator from the current culture.
+                int ind = int.Parse(txtIndeks.Text);
+                int god = int.Parse(txtGodina.Text);
+                string ime = txtIme.Text;
+                DateTime datum = (DateTime)datePicker1.SelectedDate;
+                double pon = double.Parse(txtBrPoena.Text);
+
+                Student s = new Student(ind, god, ime, datum, pon);
+                bool PostoiStudent = false;
+                // The tree is ordered by points, not by index and year, so the duplicate check has
+                // to scan every node.
+                foreach(Cvor<Student> s1 in stablo)
+                {
+                    if(s1.Vrednost.Indeks == s.Indeks && s1.Vrednost.GodinaUpisa == s.GodinaUpisa)
+                    {
+                        PostoiStudent = true;
+                        
+
+
+                    }
+                }
+                if (PostoiStudent == true)
+                {
+                    MessageBox.Show("Ovaj student je vec unet!");
+
+                }
+                else
+                {
+                    stablo.DodajVrednost(s);
+
+                    Osvezi();
+                }
+                // The list is rebuilt after every attempt, including a rejected one. In-order
+                // traversal makes it ascending by points.
+                lstbStudenti.Items.Clear();
+                foreach(Cvor<Student> cc in stablo)
+                {
+                    lstbStudenti.Items.Add(cc.Vrednost.ToString());
+                }
+
+
+
+                
+
+            }
+           
+        }
+        private void Osvezi()
+        {
+            // A single space, not an empty string, still counts as blank for the whitespace check
+            // in btnDodaj_Click, so the next click without new input shows the "fill all fields"
+            // message.
+            txtIme.Text = " ";
+            txtIndeks.Text = " ";
+            txtGodina.Text = " ";
+            txtBrPoena.Text = " ";
+            datePicker1.SelectedDate = null;
+        }
+    }
+}

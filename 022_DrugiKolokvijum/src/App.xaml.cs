@@ -1,0 +1,9 @@
+using System.Windows;
+
+
+namespace DrugiKolokvijum
+{
+    public partial class App : Application
+    {
+    }
+}

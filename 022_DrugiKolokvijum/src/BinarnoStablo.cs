@@ -1,0 +1,50 @@
+using System;
+
+namespace DrugiKolokvijum
+{
+    /// <summary>
+    /// Order comes only from T's CompareTo. For Student that means points alone, so two students
+    /// with equal points count as the same value.
+    /// </summary>
+    public class BinarnoStablo<T> where T:IComparable<T>
+    {
+       private Cvor<T> glava;
+        
+        public void dodajVrednost(T vrednost)
+        {
+            Cvor<T> pomocni = glava;
+            // The value is wrapped in a new node before it is placed, starting from glava.
+            Cvor<T> dodati = new Cvor<T>(vrednost);
+            dodajCvor(pomocni,dodati);
+        }
+
+        public void dodajCvor(Cvor<T> pomm,Cvor<T> novi)
+        {
+            Cvor<T> pomocni = pomm;
+            if (pomocni.LevoDete == null || pomocni.DesnoDete == null)
+            {
+
+                pomocni = new Cvor<T>(novi.Vrednost);
+            }
+            else
+            {
+                // A result of 1 means the node's value is larger, so the search goes left. Equal
+                // values stop without adding anything.
+                if (pomocni.Vrednost.CompareTo(novi.Vrednost) == 1)
+                {
+                    dodajCvor(pomocni.LevoDete, novi);
+                }
+                else if (pomocni.Vrednost.CompareTo(novi.Vrednost) == 0)
+                {
+                    return;
+                }
+
+                if (pomocni.LevoDete.Vrednost.CompareTo(novi.Vrednost) == -1)
+                {
+                    dodajCvor(pomocni.DesnoDete, novi);
+                }
+
+        }
+    }
+   }
+}
