@@ -1,6 +1,8 @@
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using Treci;
+using DataClasses1DataContext = Treci.FudbalDataContext;
 
 namespace TreciPopravni
 {
@@ -57,6 +59,21 @@ namespace TreciPopravni
             double x = (System.DateTime.Now.Subtract(dateTime1).TotalMinutes) - 15;
             int minut2 = System.Convert.ToInt32(x);
             return minut2 + "'";
+        }
+
+        private void PopuniRezultate()
+        {
+            listaRezultata.Items.Clear();
+            foreach (Utakmica u in dc.Utakmicas.ToList())
+            {
+                listaRezultata.Items.Add(new
+                {
+                    Domacin = u.Ekipa.Naziv,
+                    Gost = u.Ekipa1.Naziv,
+                    Rezultat = KojiJeRez(u.ID, u.PocetakUtakmice, u.KrajUtakmice, u.IDEkipeDomacina, u.IDEkipeGosta),
+                    Minut = OdrediMinut(u.PocetakUtakmice, u.KrajUtakmice)
+                });
+            }
         }
 
         private void btnOsvezi_Click(object sender, RoutedEventArgs e)

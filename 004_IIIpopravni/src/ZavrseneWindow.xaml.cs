@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using Treci;
+using RezultatiDataContext = Treci.FudbalDataContext;
 
 namespace III_popravni
 {

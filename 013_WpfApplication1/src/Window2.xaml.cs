@@ -3,6 +3,8 @@ using System.Data.Linq;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using Treci;
+using DataClassesDataContext = Treci.FudbalDataContext;
 
 namespace WpfApplication1 {
     /// <summary>
@@ -34,7 +36,7 @@ namespace WpfApplication1 {
                 join e in data.Ekipas on
                     s.IDEkipeDomacina equals e.ID
                 join el in data.Ekipas on s.IDEkipeGosta equals el.ID
-                select new { Domacin = e.Naziv, Gost = el.Naziv, Rezultat = "!" };
+                select new { Domacin = e.Naziv, Gost = el.Naziv, Rezultat = s.Gols.Count(g => g.IDEkipe == e.ID) + ":" + s.Gols.Count(g => g.IDEkipe == el.ID) };
             i = 0;
             // Element i of vreme must belong to the i-th row here, so both queries must return
             // matches in the same order and number.

@@ -92,6 +92,29 @@ namespace Treci
 
         private FudbalDataContext dc;
 
+        /// <summary>
+        /// One row per match: its ID, the two team names, the score and the match time.
+        /// </summary>
+        private void PopuniListView()
+        {
+            listView1.Items.Clear();
+            var utakmice = from u in dc.Utakmicas
+                           join d in dc.Ekipas on u.IDEkipeDomacina equals d.ID
+                           join g in dc.Ekipas on u.IDEkipeGosta equals g.ID
+                           select new { u.ID, u.IDEkipeDomacina, u.IDEkipeGosta, u.PocetakUtakmice, Domacin = d.Naziv, Gost = g.Naziv };
+            foreach (var u in utakmice.ToList())
+            {
+                listView1.Items.Add(new
+                {
+                    IDUtakmice = u.ID,
+                    u.Domacin,
+                    u.Gost,
+                    Rezultat = OdrediRezultat(u.ID, u.IDEkipeDomacina, u.IDEkipeGosta),
+                    Vreme = OdrediVreme(DateTime.Now, u.PocetakUtakmice)
+                });
+            }
+        }
+
        private void button1_Click(object sender, RoutedEventArgs e)
        {
            PopuniListView();

@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using Treci;
+using RezultatiDataContext = Treci.FudbalDataContext;
 
 namespace TreciKol
 {
@@ -44,14 +46,12 @@ namespace TreciKol
                              join e in rdc.Ekipas on u.IDEkipeDomacina equals e.ID
                              select e;
 
-                cmbTim.ItemsSource = timovi;
-
                 var timovi2 = from u in rdc.Utakmicas
                               where IDUtakmice == u.ID
                               join e in rdc.Ekipas on u.IDEkipeGosta equals e.ID
                               select e;
 
-                cmbTim.ItemsSource = timovi2;
+                cmbTim.ItemsSource = timovi.Concat(timovi2);
 
                 // Selecting the first team raises SelectionChanged, which fills the player list.
                 cmbTim.SelectedIndex = 0;

@@ -3,6 +3,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using Treci;
+using RezultatiDataContext = Treci.FudbalDataContext;
 
 namespace TreciKol
 {
@@ -19,6 +21,34 @@ namespace TreciKol
             // This one context is handed to every goal form, so goals inserted there are tracked
             // by the same instance.
             rdc = new RezultatiDataContext();
+            popuniTabelu();
+        }
+
+        /// <summary>
+        /// One row per match; dodajGol reads its IDUtakmice and Minut.
+        /// </summary>
+        private void popuniTabelu()
+        {
+            lvLista.Items.Clear();
+            var utakmice = from u in rdc.Utakmicas
+                           join d in rdc.Ekipas on u.IDEkipeDomacina equals d.ID
+                           join g in rdc.Ekipas on u.IDEkipeGosta equals g.ID
+                           select new { u.ID, u.PocetakUtakmice, Domacin = d.Naziv, Gost = g.Naziv };
+            foreach (var u in utakmice.ToList())
+            {
+                lvLista.Items.Add(new
+                {
+                    IDUtakmice = u.ID,
+                    u.Domacin,
+                    u.Gost,
+                    Rezultat = kolikoGolovaDomacin(u.ID) + ":" + kolikoGolovaGost(u.ID),
+                    Minut = kojeJeVreme(u.PocetakUtakmice, DateTime.Now)
+                });
+            }
+        }
+
+        private void btnOsvezi_Click(object sender, RoutedEventArgs e)
+        {
             popuniTabelu();
         }
         private string kojeJeVreme(DateTime pocetak, DateTime trenutnoVreme)
@@ -51,23 +81,23 @@ namespace TreciKol
         }
         private int kolikoGolovaDomacin(int Id)
         {
+            // Id is the match; only this team's goals scored up to now are counted.
             var golovi = from u in rdc.Utakmicas
                          join gol in rdc.Gols on u.ID equals gol.IDUtakmice
-                         where u.IDEkipeDomacina == Id && gol.VremeGola <= DateTime.Now
-                         group u by u.IDEkipeDomacina into g
-                         select g;
+                         where u.ID == Id && gol.IDEkipe == u.IDEkipeDomacina && gol.VremeGola <= DateTime.Now
+                         select gol;
 
-            return 0;
+            return golovi.Count();
         }
         private int kolikoGolovaGost(int Id)
         {
+            // Id is the match; only this team's goals scored up to now are counted.
             var golovi = from u in rdc.Utakmicas
                          join gol in rdc.Gols on u.ID equals gol.IDUtakmice
-                         where u.IDEkipeDomacina == Id && gol.VremeGola <= DateTime.Now
-                         group u by u.IDEkipeDomacina into g
-                         select g;
+                         where u.ID == Id && gol.IDEkipe == u.IDEkipeGosta && gol.VremeGola <= DateTime.Now
+                         select gol;
 
-            return 0;
+            return golovi.Count();
         }
 
         private void dodajGol(object sender, MouseButtonEventArgs e)

@@ -3,7 +3,7 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.ComponentModel;
 
-namespace TreciKol
+namespace Treci
 {
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Utakmica")]
 	public partial class Utakmica : INotifyPropertyChanging, INotifyPropertyChanged

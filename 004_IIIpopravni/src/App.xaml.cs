@@ -1,0 +1,13 @@
+using System.Windows;
+using RezultatiDataContext = Treci.FudbalDataContext;
+
+namespace III_popravni
+{
+    public partial class App : Application
+    {
+        private void Application_Startup(object sender, StartupEventArgs e)
+        {
+            new ZavrseneWindow(new RezultatiDataContext()).Show();
+        }
+    }
+}
