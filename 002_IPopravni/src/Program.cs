@@ -7,8 +7,8 @@ namespace IPopravni
     {
         static void Main(string[] args)
         {
-            // The trip's end point is checked only against the start point of the last package, so
-            // ending the sample on "Prag" lets it pass.
+            // The trip's end point is checked against the end point of the last package, which
+            // ends in "Kragujevac", so the sample ends in GreskaPutovanja.
             Putovanje p = new Putovanje("Kragujevac", "Prag");
 
             List<Aranzman> a = new List<Aranzman>();
@@ -21,15 +21,18 @@ namespace IPopravni
                 k1.Add(new AutobuskaKarta("AUTOBUS_101", "Kragujevac", "Beograd", 150, 0.2));
                 // With baggage, the price is 320 km times 1 per km plus 100, which is 420.
                 k1.Add(new AvionskaKarta(true, true, "AVION_102", "Beograd", "Budimpesta", 320, 1));
+                a1.dodajKarte(k1);
 
                 Aranzman a2 = new Aranzman("Budimpesta", "Prag", true, 5, 20);
                 List<Karta> k2 = new List<Karta>();
                 k2.Add(new AvionskaKarta(false, true, "AVION_201", "Budimpesta", "Prag", 442, 0.05));
+                a2.dodajKarte(k2);
 
                 Aranzman a3 = new Aranzman("Prag", "Kragujevac", true, 0, 0);
                 List<Karta> k3 = new List<Karta>();
                 k3.Add(new AvionskaKarta(false, true, "AVION_301", "Prag", "Budimpesta", 442, 0.1));
                 k3.Add(new VoznaKarta("Voz_301", "Budimpesta", "Kragujevac", 470, 0.15));
+                a3.dodajKarte(k3);
 
                 a.Add(a1);
                 a.Add(a2);
@@ -37,10 +40,11 @@ namespace IPopravni
 
                 p.dodajAranzmane(a);
                 var s = p.ToString();
+                Console.WriteLine(s);
             }
             catch(Exception ex)
             {
-                ex.ToString();
+                Console.WriteLine(ex.ToString());
             }
 
             // This waits for a key so the console window stays open.

@@ -18,17 +18,20 @@ namespace I
             List<Karta> karte1 = new List<Karta>();
             karte1.Add(new AutobuskaKarta("AUTOBUS_101","Kragujevac","Beograd",150,0.20));
             karte1.Add(new AvionskaKarta("AVION_102","Beograd","Budimpesta",320,1,true,true));
+            a1.dodajKarte(karte1);
 
             // Five nights at 20 give 100. Last-minute takes 30% of that, which is 30.
             Aranzman a2 = new Aranzman("Budimpesta","Prag",5,20,true);
             List<Karta> karte2 = new List<Karta>();
             karte2.Add(new AvionskaKarta("AVION_201", "Budimpesta", "Prag", 442, 0.05, false, true));
+            a2.dodajKarte(karte2);
             
 
             Aranzman a3 = new Aranzman("Prag","Kragujevac",0,0,true);
             List<Karta> karte3 = new List<Karta>();
             karte3.Add(new AvionskaKarta("AVION_301", "Prag", "Budimpesta", 442, 0.1, false, true));
             karte3.Add(new VoznaKarta("Voz_301", "Budimpesta", "Kragujevac", 470, 0.15));
+            a3.dodajKarte(karte3);
 
             aranzmani.Add(a1);
             aranzmani.Add(a2);

@@ -27,7 +27,7 @@ namespace I
         public void dodajAranzmane(List<Aranzman> aranzmani)
         {
             if (!pocetnaDestinacija.Equals(aranzmani[0].PocetnaDestinacija)) throw new GreskaPutovanja(aranzmani[0], "Ne poklapa se pocetna destinacija aranzmana!");
-            if (!krajnjaDestinacija.Equals(aranzmani[aranzmani.Count - 1].KrajnjaDestinacija)) throw new GreskaPutovanja(aranzmani[0], "Ne poklapa se krajnja destinacija aranzmana!");
+            if (!krajnjaDestinacija.Equals(aranzmani[aranzmani.Count - 1].KrajnjaDestinacija)) throw new GreskaPutovanja(aranzmani[aranzmani.Count - 1], "Ne poklapa se krajnja destinacija aranzmana!");
             // The list is stored as passed, so later changes by the caller show up in the totals.
             this.aranzmani = aranzmani;
         }

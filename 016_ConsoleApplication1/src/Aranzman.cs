@@ -105,7 +105,7 @@ namespace ConsoleApplication1
                 {
                     if (karta != null)
                     {
-                        a = a + karta.ID + " " + karta.PocetnaDestinacija + "-" + krajnjaDestinacija + " ";
+                        a = a + karta.ID + " " + karta.PocetnaDestinacija + "-" + karta.KrajnjaDestinacija + " ";
                     }
                 }
             }

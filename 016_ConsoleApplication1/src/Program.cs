@@ -21,7 +21,7 @@ namespace ConsoleApplication1
             // Tickets are kept only if the first starts in Kragujevac and the last ends in
             // Budimpesta.
             a1.dodajkartu(karte);
-            a1.ToString();
+            Console.WriteLine(a1.ToString());
             Aranzman a2 = new Aranzman("Budimpesta", "Prag", 5, 20, true);
             List<Karta> c2;
             c2 = new List<Karta>();
@@ -31,7 +31,7 @@ namespace ConsoleApplication1
             c3 = new List<Karta>();
             c3.Add(new AvionskaKarta("AVION_301", "Prag", "Budimpesta", 442, 0.1, false, true));
             a3.dodajkartu(c3);
-            a3.ToString();
+            Console.WriteLine(a3.ToString());
             // The list is still empty, so the trip keeps no packages.
             p1.dodajaranzmane(listaPutovanja);
 
