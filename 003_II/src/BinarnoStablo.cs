@@ -85,26 +85,24 @@ namespace II
             }
         }
         /// <summary>
-        /// Follows a single path from the given node. It goes right where the predicate holds and
-        /// left otherwise, and does not visit both subtrees.
+        /// Visits right, node, then left, and yields the values the predicate holds for. Given the
+        /// insertion rule, that means ascending order.
         /// </summary>
         public IEnumerable<T> vratiEnumeratorPremaSelekciji(Selektuj<T> t,Cvor<T> glava)
         {
             if (glava == null) yield break;
 
+            foreach (T item in vratiEnumeratorPremaSelekciji(t, glava.Desni))
+            {
+                yield return item;
+            }
             if (t(glava.Vrednost))
             {
-                foreach (T item in vratiEnumeratorPremaSelekciji(t, glava.Desni))
-                {
-                    yield return item;
-                }
+                yield return glava.Vrednost;
             }
-            else
+            foreach (T item in vratiEnumeratorPremaSelekciji(t, glava.Levi))
             {
-                foreach (T item in vratiEnumeratorPremaSelekciji(t, glava.Levi))
-                {
-                    yield return item;
-                }
+                yield return item;
             }
 
         }

@@ -26,6 +26,7 @@ namespace II
             int indeks;
             int godinaUpisa;
             DateTime datumRodjenja;
+            double borjPoena;
             try
             {
                 // Convert.ToInt16 accepts only -32768 to 32767. Larger input throws
@@ -36,13 +37,14 @@ namespace II
                 // SelectedDate is nullable. Converting a null with Convert.ToDateTime gives
                 // DateTime.MinValue, so an unpicked date is stored as that value.
                 datumRodjenja = Convert.ToDateTime(dpDatum.SelectedDate);
-                double borjPoena = Convert.ToDouble(txtPoeni.Text);
+                borjPoena = Convert.ToDouble(txtPoeni.Text);
             }
             catch (Exception)
             {
                 throw;
             }
             s = new Student(indeks, godinaUpisa, imeIprezime, datumRodjenja);
+            s.BrojPoena = borjPoena;
             stablo.dodajVrednost(s);
             // The whole list is cleared and rebuilt in tree order, so a new entry shows up at its
             // place by points rather than at the end.

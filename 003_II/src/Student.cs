@@ -32,6 +32,7 @@ namespace II
         public double BrojPoena
         {
             get { return brojPoena; }
+            set { brojPoena = value; }
         }
         public Student(int indeks,int godinaUpisa,string imeIPrezime,DateTime datumRodjenja)
         {

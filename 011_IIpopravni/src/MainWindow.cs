@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -34,6 +35,7 @@ namespace IIpopravni
             {
               
                 Student stud = new Student(int.Parse(txtIndeks.Text), int.Parse(txtGodina.Text), txtIme.Text, datePicker.SelectedDate.Value);
+                stud.BrojPoena = double.Parse(txtBrojPoena.Text);
                 // The tree copies just the value into a node of its own, so this node's child
                 // links are never used.
                 Cvor<Student> c = new Cvor<Student>(null, null, stud);
@@ -46,7 +48,7 @@ namespace IIpopravni
 
         private void nadjiMax()
         {
-            
+            txtMaxBrojPoena.Text = stablo.VratiEnumeratorPremaSelekciji(x => true).Max(x => x.BrojPoena).ToString();
         }
 
         private void puniListu()

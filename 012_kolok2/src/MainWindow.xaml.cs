@@ -58,6 +58,14 @@ namespace kolok2
             {
                 MessageBox.Show("Unesi sve podatke");
             }
+            prikaziKriterijum();
+        }
+
+        /// <summary>
+        /// Fills lbSortiranje by the criterion chosen in comboBox1.
+        /// </summary>
+        private void prikaziKriterijum()
+        {
             // Filtering is skipped until at least one student exists.
             if (lista == null)
                 return;
@@ -92,7 +100,7 @@ namespace kolok2
 
         private void comboBox1_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-
+            prikaziKriterijum();
         }
     }
   

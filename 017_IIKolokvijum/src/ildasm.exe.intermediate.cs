@@ -152,7 +152,7 @@ namespace IIKolokvijum
             {
                 this.lbKriterijum.Items.Clear();
                 System.Collections.Generic.List<Student> listaStudenata = null;
-                this.lista = this.stablo.lista();
+                listaStudenata = this.stablo.lista();
                 // The maximum is parsed as an integer, so "15.5" throws and the catch shows the
                 // parse message. It is then halved as a double: a maximum of 15 gives a threshold
                 // of 7.5.
@@ -173,7 +173,6 @@ namespace IIKolokvijum
                     {
                         foreach (Student a in listaStudenata)
                         {
-                            this.lbKriterijum.Items.Clear();
                             if (a.CompareTo(student) == 1)
                             {
                                 this.lbKriterijum.Items.Add(a);
@@ -189,7 +188,6 @@ namespace IIKolokvijum
                     {
                         foreach (Student a in listaStudenata)
                         {
-                            this.lbKriterijum.Items.Clear();
                             if (a.CompareTo(student) == 1 && (a.DatumRodjenja.Year.Equals(datumRodjenja.Year) || a.DatumRodjenja.Year.Equals(datumRodjenja2.Year)))
                             {
                                 this.lbKriterijum.Items.Add(a);

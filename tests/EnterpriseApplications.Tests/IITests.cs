@@ -1,0 +1,44 @@
+using System;
+using System.Linq;
+using II;
+using Xunit;
+
+namespace EnterpriseApplications.Tests
+{
+    public class IITests
+    {
+        private static Student Novi(string ime, double poeni)
+        {
+            var student = new Student(1, 2012, ime, new DateTime(1991, 1, 1));
+            student.BrojPoena = poeni;
+            return student;
+        }
+
+        [Fact]
+        public void Prozor_ListaKriterijumIRang()
+        {
+            var stablo = new BinarnoStablo<Student>();
+            stablo.dodajVrednost(Novi("Ana", 10));
+            stablo.dodajVrednost(Novi("Boza", 5));
+            stablo.dodajVrednost(Novi("Ceca", 12));
+
+            Assert.Equal(new[] { "Ceca", "Ana", "Boza" }, stablo.vratiEnumerator(stablo.Glava).Select(s => s.ImeIPrezime));
+            Assert.Equal(new[] { "Ana", "Ceca" }, stablo.vratiEnumeratorPremaSelekciji(x => x.BrojPoena > 15.0 / 2, stablo.Glava).Select(s => s.ImeIPrezime));
+            Assert.Equal(new[] { "Boza" }, stablo.vratiEnumeratorPremaSelekciji(x => x.BrojPoena < 15.0 / 2, stablo.Glava).Select(s => s.ImeIPrezime));
+            Assert.Equal("Ana", stablo[1].ImeIPrezime);
+        }
+
+        [Fact]
+        public void Stablo_JednakiPoeniIduLevoARangVanOpsegaJeNull()
+        {
+            var stablo = new BinarnoStablo<Student>();
+            var prvi = Novi("Prvi", 7);
+            var drugi = Novi("Drugi", 7);
+            stablo.dodajVrednost(prvi);
+            stablo.dodajVrednost(drugi);
+
+            Assert.Same(drugi, stablo.Glava.Levi.Vrednost);
+            Assert.Null(stablo[2]);
+        }
+    }
+}
