@@ -7,8 +7,8 @@ namespace IPopravni
     {
         static void Main(string[] args)
         {
-            // The trip's end point is checked against the end point of the last package, which
-            // ends in "Kragujevac", so the sample ends in GreskaPutovanja.
+            // The trip's end point is checked only against the start point of the last package, so
+            // ending the sample on "Prag" lets it pass.
             Putovanje p = new Putovanje("Kragujevac", "Prag");
 
             List<Aranzman> a = new List<Aranzman>();

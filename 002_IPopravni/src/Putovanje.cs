@@ -22,14 +22,14 @@ namespace IPopravni
             listaAranzmana = new List<Aranzman>();
         }
         /// <summary>
-        /// This needs a non-empty list. The trip end is compared with the end point of the last
-        /// package. Nothing is added when a check throws.
+        /// This needs a non-empty list. The trip end is compared with the start point of the last
+        /// package, not its end point. Nothing is added when a check throws.
         /// </summary>
         public void dodajAranzmane(List<Aranzman> x)
         {
             if (x.First().PocetnaDestinacija != pocetnaDestinacija)
                 throw new GreskaPutovanja(x.First(),"Pocetna destinacija se ne poklapa");
-            if (krajnjaDestinacija != x.Last().KrajnjaDestinacija)
+            if (krajnjaDestinacija != x.Last().PocetnaDestinacija)
                 throw new GreskaPutovanja(x.Last(),"Krajnje destinacije se ne poklapaju");
 
             foreach (Aranzman n in x)

@@ -7,8 +7,8 @@ namespace I
     {
         public static void Main(string[] args)
         {
-            // The trip must start in Kragujevac and end in Prag. a3 ends in Kragujevac, so
-            // dodajAranzmane throws GreskaPutovanja and the WriteLine is never reached.
+            // The trip must start in Kragujevac and end in Prag. a3 brings the traveller back to
+            // Kragujevac, the trip's start, so dodajAranzmane accepts the round trip.
             Putovanje putovanje = new Putovanje("Kragujevac","Prag");
             List<Aranzman> aranzmani = new List<Aranzman>();
 

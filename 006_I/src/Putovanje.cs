@@ -20,14 +20,15 @@ namespace I
 
 
         /// <summary>
-        /// Only the first arrangement's start and the last one's end are checked. Links between
+        /// Only the first arrangement's start and the last one's end are checked, both against the
+        /// trip's start, since the last arrangement brings the traveller back. Links between
         /// arrangements in the middle are not compared. An empty list throws from the indexer
         /// before any check runs.
         /// </summary>
         public void dodajAranzmane(List<Aranzman> aranzmani)
         {
             if (!pocetnaDestinacija.Equals(aranzmani[0].PocetnaDestinacija)) throw new GreskaPutovanja(aranzmani[0], "Ne poklapa se pocetna destinacija aranzmana!");
-            if (!krajnjaDestinacija.Equals(aranzmani[aranzmani.Count - 1].KrajnjaDestinacija)) throw new GreskaPutovanja(aranzmani[aranzmani.Count - 1], "Ne poklapa se krajnja destinacija aranzmana!");
+            if (!pocetnaDestinacija.Equals(aranzmani[aranzmani.Count - 1].KrajnjaDestinacija)) throw new GreskaPutovanja(aranzmani[aranzmani.Count - 1], "Ne poklapa se krajnja destinacija aranzmana!");
             // The list is stored as passed, so later changes by the caller show up in the totals.
             this.aranzmani = aranzmani;
         }

@@ -292,7 +292,7 @@ namespace PrviKol
             List<Aranzman> la = new List<Aranzman>();
             List<Karta> lk2 = new List<Karta>();
             lk2.Add(new AvionskaKarta("AVION_201", "Budimpesta", "Prag", 442, 0.05, false, true));
-            lk.Add(new AutobuskaKarta("AUTOBUS_101", "Kraljevo", "Beograd", 150, 0.2));
+            lk.Add(new AutobuskaKarta("AUTOBUS_101", "Kragujevac", "Beograd", 150, 0.2));
             lk.Add(new AvionskaKarta("AVION_102", "Beograd", "Budimpesta", 320, 1, true, true));
             List<Karta> lk3 = new List<Karta>();
             lk3.Add(new AvionskaKarta("AVION_301", "Prag", "Budimpesta", 442, 0.1, false, true));

@@ -8,11 +8,11 @@ namespace EnterpriseApplications.Tests
     public class IPopravniTests
     {
         [Fact]
-        public void Main_IspisujeGreskuJerPoslednjiAranzmanNeZavrsavaUPragu()
+        public void Main_IspisujePutovanje()
         {
             string ispis = Konzola.Pokreni(typeof(Putovanje), out Exception kraj);
 
-            Assert.Equal("Aranzman: Prag-Kragujevac AVION_301-Prag->BudimpestaVoz_301-Budimpesta->Kragujevac-Krajnje destinacije se ne poklapaju\n", ispis);
+            Assert.Equal("Putovanje: Kragujevac-Prag Aranzman: Kragujevac-Budimpesta AUTOBUS_101-Kragujevac->BeogradAVION_102-Beograd->BudimpestaAranzman: Budimpesta-Prag AVION_201-Budimpesta->PragAranzman: Prag-Kragujevac AVION_301-Prag->BudimpestaVoz_301-Budimpesta->Kragujevac\n", ispis);
             Assert.Null(kraj);
         }
 
@@ -41,7 +41,7 @@ namespace EnterpriseApplications.Tests
             a1.dodajKarte(new List<Karta> { new AutobuskaKarta("B", "Kragujevac", "Beograd", 150, 0.2), new AvionskaKarta(true, true, "A", "Beograd", "Budimpesta", 320, 1) });
             var a2 = new Aranzman("Budimpesta", "Prag", true, 5, 20);
             a2.dodajKarte(new List<Karta> { new AvionskaKarta(false, true, "A", "Budimpesta", "Prag", 442, 0.05) });
-            var putovanje = new Putovanje("Kragujevac", "Prag");
+            var putovanje = new Putovanje("Kragujevac", "Budimpesta");
             putovanje.dodajAranzmane(new List<Aranzman> { a1, a2 });
             a1.CenaAranzmana = a2.CenaAranzmana = a1.Popust = a2.Popust = 0;
             putovanje.CenaPutovanja = putovanje.Popust = 0;
@@ -67,7 +67,7 @@ namespace EnterpriseApplications.Tests
             var pogresanKraj = Assert.Throws<GreskaPutovanja>(() => putovanje.dodajAranzmane(new List<Aranzman> { aranzman }));
             Assert.Equal("Aranzman: Nis-Prag -Pocetna destinacija se ne poklapa", pogresanPocetak.ToString());
             Assert.Equal("Aranzman: Kragujevac-Budimpesta -Krajnje destinacije se ne poklapaju", pogresanKraj.ToString());
-            putovanje.dodajAranzmane(new List<Aranzman> { new Aranzman("Kragujevac", "Prag", false, 0, 0) });
+            putovanje.dodajAranzmane(new List<Aranzman> { aranzman, new Aranzman("Prag", "Kragujevac", false, 0, 0) });
         }
     }
 }

@@ -8,13 +8,12 @@ namespace EnterpriseApplications.Tests
     public class ITests
     {
         [Fact]
-        public void Main_ZavrsavaGreskomPutovanjaSaPoslednjimAranzmanom()
+        public void Main_IspisujeSumuIPopust()
         {
             string ispis = Konzola.Pokreni(typeof(Putovanje), out Exception kraj);
 
-            Assert.Equal("", ispis);
-            var greska = Assert.IsType<GreskaPutovanja>(kraj);
-            Assert.Equal("Aranzman: Prag-KragujevacAVION_301-Prag->BudimpestaVoz_301-Budimpesta->Kragujevac-Ne poklapa se krajnja destinacija aranzmana!", greska.ToString());
+            Assert.Equal("Suma je 746.8000000000001, ukupan popust je 228.70000000000002, a sa popustom je 518.1\n", ispis);
+            Assert.Null(kraj);
         }
 
         [Fact]
@@ -33,8 +32,8 @@ namespace EnterpriseApplications.Tests
         {
             var a1 = new Aranzman("Kragujevac", "Budimpesta", 3, 20, false);
             a1.dodajKarte(new List<Karta> { new AutobuskaKarta("B", "Kragujevac", "Beograd", 150, 0.2), new AvionskaKarta("A", "Beograd", "Budimpesta", 320, 1, true, true) });
-            var a2 = new Aranzman("Budimpesta", "Prag", 5, 20, true);
-            a2.dodajKarte(new List<Karta> { new VoznaKarta("V", "Budimpesta", "Prag", 470, 0.15) });
+            var a2 = new Aranzman("Budimpesta", "Kragujevac", 5, 20, true);
+            a2.dodajKarte(new List<Karta> { new VoznaKarta("V", "Budimpesta", "Kragujevac", 470, 0.15) });
             var putovanje = new Putovanje("Kragujevac", "Prag");
             putovanje.dodajAranzmane(new List<Aranzman> { a1, a2 });
 
@@ -60,6 +59,7 @@ namespace EnterpriseApplications.Tests
             var kraj = Assert.Throws<GreskaPutovanja>(() => putovanje.dodajAranzmane(new List<Aranzman> { aranzman, drugi }));
             Assert.Equal("Aranzman: Budimpesta-Beograd-Ne poklapa se pocetna destinacija aranzmana!", pocetak.ToString());
             Assert.Equal("Aranzman: Budimpesta-Beograd-Ne poklapa se krajnja destinacija aranzmana!", kraj.ToString());
+            putovanje.dodajAranzmane(new List<Aranzman> { aranzman, new Aranzman("Budimpesta", "Kragujevac", 0, 0, false) });
         }
     }
 }

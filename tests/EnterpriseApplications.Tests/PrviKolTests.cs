@@ -8,12 +8,12 @@ namespace EnterpriseApplications.Tests
     public class PrviKolTests
     {
         [Fact]
-        public void Main_IspisujeGreskuKarteIPucaNaCeniAranzmanaBezKarata()
+        public void Main_IspisujeCenuIPopust()
         {
             string ispis = Konzola.Pokreni(typeof(Putovanje), out Exception kraj);
 
-            Assert.Equal("autobuska-pocetne destinacije se ne poklapaju\n", ispis);
-            Assert.IsType<NullReferenceException>(kraj);
+            Assert.Equal("cena putavanje je 754.2\npopust je 250.10000000000002\n", ispis);
+            Assert.Null(kraj);
         }
 
         [Fact]

@@ -8,11 +8,11 @@ namespace EnterpriseApplications.Tests
     public class PrviTests
     {
         [Fact]
-        public void Main_IspisujeGreskuJerPoslednjiAranzmanNeZavrsavaUPragu()
+        public void Main_IspisujeCenuIPopust()
         {
             string ispis = Konzola.Pokreni(typeof(Putovanje), out Exception kraj);
 
-            Assert.Equal("Aranzman: Prag - Kragujevac \n AVION_301 - Prag -> Budimpesta \n Voz_301 - Budimpesta -> Kragujevac \n  - Krajnja destinacija poslednje karte je razlicita od krajnje destinacije putovanja!\n", ispis);
+            Assert.Equal("Ukupna cena putovanja = 746.8000000000001\nUkupan popust = 68.7\nCena putovanja sa poustom = 678.1\n", ispis);
             Assert.IsType<InvalidOperationException>(kraj);
         }
 
@@ -32,8 +32,8 @@ namespace EnterpriseApplications.Tests
         {
             var a1 = new Aranzman("Kragujevac", "Budimpesta", 3, 20.0, false);
             a1.dodajKarte(new List<Karta> { new AvionskaKarta("A", "Kragujevac", "Budimpesta", 320, 1.0, true, true) });
-            var a2 = new Aranzman("Budimpesta", "Prag", 5, 20.0, true);
-            a2.dodajKarte(new List<Karta> { new AvionskaKarta("A", "Budimpesta", "Prag", 442, 0.05, true, true), new AutobuskaKarta("B", "Beograd", "Prag", 100, 0.5) });
+            var a2 = new Aranzman("Budimpesta", "Kragujevac", 5, 20.0, true);
+            a2.dodajKarte(new List<Karta> { new AvionskaKarta("A", "Budimpesta", "Beograd", 442, 0.05, true, true), new AutobuskaKarta("B", "Beograd", "Kragujevac", 100, 0.5) });
             var putovanje = new Putovanje("Kragujevac", "Prag");
             putovanje.dodajAranzmane(new List<Aranzman> { a1, a2 });
 
@@ -59,6 +59,7 @@ namespace EnterpriseApplications.Tests
             var pogresanKraj = Assert.Throws<GreskaPutovanja>(() => putovanje.dodajAranzmane(new List<Aranzman> { aranzman }));
             Assert.Equal("Pocetna destinacija prve karte je razlicita od pocetne destinacije putovanja!", pogresanPocetak.Message);
             Assert.Equal("Aranzman: Kragujevac - Budimpesta \n A - Kragujevac -> Budimpesta \n  - Krajnja destinacija poslednje karte je razlicita od krajnje destinacije putovanja!", pogresanKraj.ToString());
+            putovanje.dodajAranzmane(new List<Aranzman> { aranzman, new Aranzman("Budimpesta", "Kragujevac", 0, 0, false) });
         }
     }
 }

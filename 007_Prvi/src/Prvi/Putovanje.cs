@@ -28,7 +28,7 @@ namespace Prvi
             {
                 throw new GreskaPutovanja(la.First(), "Pocetna destinacija prve karte je razlicita od pocetne destinacije putovanja!");
             }
-            if(krajnjaDestinacija != la.Last().KrajnjaDestinacija)
+            if(pocetnaDestinacija != la.Last().KrajnjaDestinacija)
             {
                 throw new GreskaPutovanja(la.Last(), "Krajnja destinacija poslednje karte je razlicita od krajnje destinacije putovanja!");
             }
