@@ -87,7 +87,7 @@ namespace II
             }
             if (cmbOpcije.SelectedIndex == 1)
             {
-                foreach (Student s in stablo.vratiEnumeratorPremaSelekciji(x => { return x.BrojPoena < max / 2; }, stablo.Glava))
+                foreach (Student s in stablo.vratiEnumeratorPremaSelekciji(x => { return x.BrojPoena < max / 2 && (x.DatumRodjenja.Year == 1991 || x.DatumRodjenja.Year == 1992); }, stablo.Glava))
                 {
                     std = s;
                     lbUslovi.Items.Add(std.ToString());

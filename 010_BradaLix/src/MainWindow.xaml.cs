@@ -46,9 +46,8 @@ namespace BradaLix
             listadesno.Clear();
             if(comboBox1.SelectedIndex==1)
             {
-                // Halving uses integer division on the Max box, so Max 15 gives a threshold of 7,
-                // not 7.5.
-                foreach(Student stod in binarnostablo.VratiEnumeratoPremaSelekciji(x=>x.BrojPoena>int.Parse(textBox1.Text)/2))
+                // Half of the Max box, read as a double like the points, so Max 15 gives 7.5.
+                foreach(Student stod in binarnostablo.VratiEnumeratoPremaSelekciji(x=>x.BrojPoena>double.Parse(textBox1.Text)/2))
                 {
                    Student w = stod;
                    listadesno.Add(w);
@@ -57,9 +56,9 @@ namespace BradaLix
             }
             if(comboBox1.SelectedIndex == 2)
             {
-                 // Same integer threshold as above; only the birth year is checked, so any date in
+                 // Same threshold as above; only the birth year is checked, so any date in
                  // 1991 or 1992 passes.
-                 foreach(Student stod in binarnostablo.VratiEnumeratoPremaSelekciji(x => x.BrojPoena < int.Parse(textBox1.Text) / 2 && ( x.Datumrodjenja.Year==1991 || x.Datumrodjenja.Year==1992)))
+                 foreach(Student stod in binarnostablo.VratiEnumeratoPremaSelekciji(x => x.BrojPoena < double.Parse(textBox1.Text) / 2 && ( x.Datumrodjenja.Year==1991 || x.Datumrodjenja.Year==1992)))
                 {
                     Student w = stod;
                     listadesno.Add(w);
@@ -74,19 +73,15 @@ namespace BradaLix
             listalevo.Clear();
             foreach (Student stod in binarnostablo.VratiEnumeratoPremaSelekciji(x=>true))
             {
-                // Contains uses Student.Equals, which compares only points, so a second student
-                // with equal points is not listed and cannot raise max.
-                if(!listalevo.Contains(stod))
+                // The walk yields each student once, so every one is listed, ties included.
+                listabox.Items.Add(stod.toString());
+                listalevo.Add(stod);
+                if(max<stod.BrojPoena)
                 {
-                    listabox.Items.Add(stod.toString());
-                    listalevo.Add(stod);
-                    if(max<stod.BrojPoena)
-                    {
-                        max = stod.BrojPoena;
-                    }
-                 }
+                    max = stod.BrojPoena;
+                }
             }
-            // Writing max back here is what the filters later read through int.Parse.
+            // Writing max back here is what the filters later read through double.Parse.
             textBox1.Text = "" + max;
         }
         private void osvezi1()

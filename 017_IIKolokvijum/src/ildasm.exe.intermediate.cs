@@ -277,7 +277,7 @@ namespace IIKolokvijum
                     if (pom.levo == null)
                     {
                         pom.levo = pom2;
-                        glava = pom;
+                        br = 0;
                     }
 
                     else
@@ -286,12 +286,12 @@ namespace IIKolokvijum
                         Dodaj(item);
                     }
                 }
-                else if (pom.Vrednost.CompareTo(pom2.Vrednost) == -1)
+                else
                 {
                     if (pom.desno == null)
                     {
                         pom.desno = pom2;
-                        glava = pom;
+                        br = 0;
                     }
                     else
                     {
@@ -317,24 +317,8 @@ namespace IIKolokvijum
 
         private T VrednostIzListe(int n)
         {
-            List<T> list = new List<T>();
-            // An empty tree leaves start null, and the first access throws NullReferenceException.
-            Cvor<T> start = glava;
-            while (true)
-            {
-                if (start.levo != null)
-                {
-                    list.Add(start.Vrednost);
-                    start = start.levo;
-                }
-                if (start.desno != null)
-                {
-                    list.Add(start.Vrednost);
-                    start = start.desno;
-                }
-                if (start.desno == null && start.levo == null)
-                    break;
-            }
+            // The same walk as lista(), highest points first; an empty tree makes it throw.
+            List<T> list = lista();
             // For Student, default(T) is null, so the caller's ToString throws and its catch shows
             // the "none" message.
             T red = default(T);
@@ -353,30 +337,25 @@ namespace IIKolokvijum
         public List<T> lista()
         {
             List<T> lista = new List<T>();
-            while (true)
+            try
             {
-                try
+                if (glava != null)
                 {
-                    if (glava != null)
-                    {
-                        if (glava.levo != null)
-                        {
-                            lista.Add(glava.Vrednost);
-                            glava = glava.levo;
-                        }
-                        if (glava.desno != null)
-                        {
-                            lista.Add(glava.Vrednost);
-                            glava = glava.desno;
-                        }
-                        if (glava.desno == null || glava.levo == null)
-                            break;
-                    }
-                    else { throw new Exception("Nema vrednsoti u listi"); }
+                    obidji(glava, lista);
                 }
-                catch (Exception) { throw new Exception("Nema vrednost"); }
+                else { throw new Exception("Nema vrednsoti u listi"); }
             }
+            catch (Exception) { throw new Exception("Nema vrednost"); }
             return lista;
+        }
+
+        // Right, node, left: the whole tree, highest points first, without moving glava.
+        private void obidji(Cvor<T> cvor, List<T> lista)
+        {
+            if (cvor == null) return;
+            obidji(cvor.desno, lista);
+            lista.Add(cvor.Vrednost);
+            obidji(cvor.levo, lista);
         }
     }
 

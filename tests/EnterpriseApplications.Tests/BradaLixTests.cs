@@ -12,7 +12,7 @@ namespace EnterpriseApplications.Tests
         {
             var stablo = new BinarnoStablo<Student>();
             stablo.dodajVrednost(new Student(1, 2012, "Ana", new DateTime(1991, 1, 1), 10));
-            stablo.dodajVrednost(new Student(2, 2012, "Boza", new DateTime(1992, 1, 1), 5));
+            stablo.dodajVrednost(new Student(2, 2012, "Boza", new DateTime(1992, 1, 1), 7.2));
             stablo.dodajVrednost(new Student(3, 2012, "Ceca", new DateTime(1990, 1, 1), 12));
             stablo.dodajVrednost(new Student(4, 2012, "Deki", new DateTime(1992, 1, 1), 10));
             return stablo;
@@ -24,18 +24,17 @@ namespace EnterpriseApplications.Tests
             var stablo = Stablo();
 
             Assert.Equal(new[] { "Ceca", "Ana", "Deki", "Boza" }, stablo.VratiEnumeratoPremaSelekciji(x => true).Select(s => s.ImeiPrezime));
-            List<Student> desno = stablo.VratiEnumeratoPremaSelekciji(x => x.BrojPoena > 15 / 2).ToList();
+            List<Student> desno = stablo.VratiEnumeratoPremaSelekciji(x => x.BrojPoena > double.Parse("15") / 2).ToList();
             desno.Reverse();
             Assert.Equal(new[] { "Deki", "Ana", "Ceca" }, desno.Select(s => s.ImeiPrezime));
-            Assert.Equal(new[] { "Boza" }, stablo.VratiEnumeratoPremaSelekciji(x => x.BrojPoena < 15 / 2 && (x.Datumrodjenja.Year == 1991 || x.Datumrodjenja.Year == 1992)).Select(s => s.ImeiPrezime));
+            Assert.Equal(new[] { "Boza" }, stablo.VratiEnumeratoPremaSelekciji(x => x.BrojPoena < double.Parse("15") / 2 && (x.Datumrodjenja.Year == 1991 || x.Datumrodjenja.Year == 1992)).Select(s => s.ImeiPrezime));
         }
 
         [Fact]
-        public void Stablo_JednakiPoeniSuIstiStudentARangVanOpsegaDajeKoren()
+        public void Stablo_RangVanOpsegaDajeKoren()
         {
             var stablo = Stablo();
 
-            Assert.True(stablo[1].Equals(stablo[2]));
             Assert.Equal("Ana", stablo[99].ImeiPrezime);
         }
     }

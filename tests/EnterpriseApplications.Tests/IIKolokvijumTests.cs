@@ -10,25 +10,33 @@ namespace EnterpriseApplications.Tests
         private static BinarnoStablo<Student> Stablo()
         {
             var stablo = new BinarnoStablo<Student>();
-            stablo.Dodaj(new Student(1, 2012, "Ana", new DateTime(1991, 1, 1)) { BrojPoena = 10 });
-            stablo.Dodaj(new Student(2, 2012, "Boza", new DateTime(1993, 1, 1)) { BrojPoena = 5 });
+            stablo.Dodaj(new Student(1, 2012, "Ana", new DateTime(1991, 1, 1)) { BrojPoena = 12 });
+            stablo.Dodaj(new Student(2, 2012, "Boza", new DateTime(1992, 1, 1)) { BrojPoena = 4 });
+            stablo.Dodaj(new Student(3, 2012, "Ceca", new DateTime(1990, 1, 1)) { BrojPoena = 9 });
+            stablo.Dodaj(new Student(4, 2012, "Deki", new DateTime(1992, 1, 1)) { BrojPoena = 9 });
+            stablo.Dodaj(new Student(5, 2012, "Eva", new DateTime(1990, 1, 1)) { BrojPoena = 6 });
             return stablo;
         }
 
         [Fact]
-        public void Prozor_RangIKriterijumIznadPolovine()
+        public void Prozor_KriterijumiIRangCelogStabla()
         {
-            Assert.Equal("Ana", Stablo()[0].ImeIPrezime);
-
+            var stablo = Stablo();
             var prag = new Student { BrojPoena = 15 / 2.0 };
-            var kriterijum = Stablo().lista().Where(a => a.CompareTo(prag) == 1 && (a.DatumRodjenja.Year == 1991 || a.DatumRodjenja.Year == 1992));
-            Assert.Equal(new[] { "Ana" }, kriterijum.Select(s => s.ImeIPrezime));
+
+            for (int citanje = 0; citanje < 2; citanje++)
+            {
+                Assert.Equal(new[] { "Ana", "Deki", "Ceca" }, stablo.lista().Where(a => a.CompareTo(prag) == 1).Select(s => s.ImeIPrezime));
+                Assert.Equal(new[] { "Ana", "Deki" }, stablo.lista().Where(a => a.CompareTo(prag) == 1 && (a.DatumRodjenja.Year == 1991 || a.DatumRodjenja.Year == 1992)).Select(s => s.ImeIPrezime));
+                Assert.Equal("Ana", stablo[0].ImeIPrezime);
+                Assert.Equal("Boza", stablo[4].ImeIPrezime);
+                Assert.Null(stablo[5]);
+            }
         }
 
         [Fact]
-        public void Stablo_RangVanOpsegaJeNullAPraznoStabloNemaListu()
+        public void Stablo_PraznoStabloNemaListu()
         {
-            Assert.Null(Stablo()[5]);
             var izuzetak = Assert.Throws<Exception>(() => new BinarnoStablo<Student>().lista());
             Assert.Equal("Nema vrednost", izuzetak.Message);
         }

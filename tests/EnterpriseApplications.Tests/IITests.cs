@@ -7,9 +7,9 @@ namespace EnterpriseApplications.Tests
 {
     public class IITests
     {
-        private static Student Novi(string ime, double poeni)
+        private static Student Novi(string ime, double poeni, int godinaRodjenja = 1991)
         {
-            var student = new Student(1, 2012, ime, new DateTime(1991, 1, 1));
+            var student = new Student(1, 2012, ime, new DateTime(godinaRodjenja, 1, 1));
             student.BrojPoena = poeni;
             return student;
         }
@@ -21,11 +21,12 @@ namespace EnterpriseApplications.Tests
             stablo.dodajVrednost(Novi("Ana", 10));
             stablo.dodajVrednost(Novi("Boza", 5));
             stablo.dodajVrednost(Novi("Ceca", 12));
+            stablo.dodajVrednost(Novi("Eva", 6, 1990));
 
-            Assert.Equal(new[] { "Ceca", "Ana", "Boza" }, stablo.vratiEnumerator(stablo.Glava).Select(s => s.ImeIPrezime));
+            Assert.Equal(new[] { "Ceca", "Ana", "Eva", "Boza" }, stablo.vratiEnumerator(stablo.Glava).Select(s => s.ImeIPrezime));
             Assert.Equal(new[] { "Ana", "Ceca" }, stablo.vratiEnumeratorPremaSelekciji(x => x.BrojPoena > 15.0 / 2, stablo.Glava).Select(s => s.ImeIPrezime));
-            Assert.Equal(new[] { "Boza" }, stablo.vratiEnumeratorPremaSelekciji(x => x.BrojPoena < 15.0 / 2, stablo.Glava).Select(s => s.ImeIPrezime));
-            Assert.Equal("Ana", stablo[1].ImeIPrezime);
+            Assert.Equal(new[] { "Boza" }, stablo.vratiEnumeratorPremaSelekciji(x => x.BrojPoena < 15.0 / 2 && (x.DatumRodjenja.Year == 1991 || x.DatumRodjenja.Year == 1992), stablo.Glava).Select(s => s.ImeIPrezime));
+            Assert.Equal("Eva", stablo[2].ImeIPrezime);
         }
 
         [Fact]
