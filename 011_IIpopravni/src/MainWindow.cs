@@ -65,5 +65,26 @@ namespace IIpopravni
                 lbPuni.Items.Add(s2);
             }
         }
+
+        private void button2_Click(object sender, RoutedEventArgs e)
+        {
+            // Both queries compare with half of the highest points that nadjiMax wrote.
+            double max;
+            if (!double.TryParse(txtMaxBrojPoena.Text, out max))
+            {
+                MessageBox.Show("los unos");
+                return;
+            }
+            listView1.Items.Clear();
+            IEnumerable<Student> lista;
+            if (comboBox1.SelectedIndex == 0)
+                lista = stablo.VratiEnumeratorPremaSelekciji(x => x.BrojPoena >= max / 2);
+            else
+                lista = stablo.VratiEnumeratorPremaSelekciji(x => x.BrojPoena >= max / 2 && (x.DatumRodjenja.Year == 1991 || x.DatumRodjenja.Year == 1992)).Reverse();
+            foreach (Student s in lista)
+            {
+                listView1.Items.Add(s);
+            }
+        }
     }
 }

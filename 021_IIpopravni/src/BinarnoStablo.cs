@@ -96,6 +96,49 @@ namespace II_popravni
                 yield return desni;
             }
         }
+        private IEnumerable<Cvor<T>> ObilazakPreorder(Cvor<T> cvor)
+        {
+            if (cvor == null)
+            {
+                yield break;
+            }
+            yield return cvor;
+            foreach (Cvor<T> levi in ObilazakPreorder(cvor.Levi))
+            {
+                yield return levi;
+            }
+            foreach (Cvor<T> desni in ObilazakPreorder(cvor.Desni))
+            {
+                yield return desni;
+            }
+        }
+        private IEnumerable<Cvor<T>> ObilazakPostorder(Cvor<T> cvor)
+        {
+            if (cvor == null)
+            {
+                yield break;
+            }
+            foreach (Cvor<T> levi in ObilazakPostorder(cvor.Levi))
+            {
+                yield return levi;
+            }
+            foreach (Cvor<T> desni in ObilazakPostorder(cvor.Desni))
+            {
+                yield return desni;
+            }
+            yield return cvor;
+        }
+        /// <summary>
+        /// The whole tree in the order the window's combo names: 0 Inorder, 1 Preorder, 2 Postorder.
+        /// </summary>
+        public IEnumerable<Cvor<T>> Obidji(int redosled)
+        {
+            if (redosled == 1)
+                return ObilazakPreorder(glava);
+            if (redosled == 2)
+                return ObilazakPostorder(glava);
+            return Obilazak(glava);
+        }
         public string StampajCvor(Cvor<T> cvor)
         {
             return cvor.Vrednost.ToString();
@@ -120,8 +163,13 @@ namespace II_popravni
             {
                 return null;
             }
-            VratiNti(glava.Levi, n - 1);
-            return glava;
+            // Zero-based position n of the in-order walk; null past the end.
+            foreach (Cvor<T> cvor in Obilazak(glava))
+            {
+                if (n-- == 0)
+                    return cvor;
+            }
+            return null;
         }
         public Cvor<T> this[int index]
         {

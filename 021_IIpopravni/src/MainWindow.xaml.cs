@@ -86,6 +86,31 @@ namespace II_popravni
             }
            
         }
+        private void btnPrikazi_Click(object sender, RoutedEventArgs e)
+        {
+            // Rank 1 is the highest points; the in-order walk is ascending, so it counts from the end.
+            int rang;
+            int broj = 0;
+            foreach (Cvor<Student> c in stablo)
+            {
+                broj++;
+            }
+            Cvor<Student> cvor = null;
+            if (int.TryParse(txtRang.Text, out rang))
+                cvor = stablo[broj - rang];
+            if (cvor != null)
+                lblIspis.Content = cvor.Vrednost.ToString();
+            else
+                MessageBox.Show("Nema studenta sa tim rangom!");
+        }
+        private void combo_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            lstbPrikaz.Items.Clear();
+            foreach (Cvor<Student> cvor in stablo.Obidji(combo.SelectedIndex))
+            {
+                lstbPrikaz.Items.Add(cvor.Vrednost.ToString());
+            }
+        }
         private void Osvezi()
         {
             // A single space, not an empty string, still counts as blank for the whitespace check

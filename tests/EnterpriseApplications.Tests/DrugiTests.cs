@@ -20,5 +20,19 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(prvi.ToString(), isti.ToString());
             Assert.NotEqual(prvi.ToString(), drugiPoeni.ToString());
         }
+
+        [Fact]
+        public void Pretraga_StudentNaRednomBrojuIzStabla()
+        {
+            var stablo = new BinarnoStablo<Student>();
+            foreach (var (ime, poeni) in new[] { ("Ana", 12.0), ("Boza", 4.0), ("Ceca", 9.0), ("Deki", 9.0), ("Eva", 6.0) })
+                stablo.dodajVrednost(new Student(1, 2012, ime, new DateTime(1991, 1, 1)) { BrojPoena1 = poeni });
+
+            var poRedu = new System.Collections.Generic.List<double>();
+            for (int i = 0; i < 5; i++)
+                poRedu.Add(stablo[i].Vrednost.BrojPoena1);
+            Assert.Equal(new[] { 4.0, 6.0, 9.0, 9.0, 12.0 }, poRedu);
+            Assert.Null(stablo[5]);
+        }
     }
 }

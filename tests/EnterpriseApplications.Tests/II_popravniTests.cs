@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using II_popravni;
 using Xunit;
 
@@ -48,6 +49,26 @@ namespace EnterpriseApplications.Tests
             stablo.DodajVrednost(new Student(2, 2012, "Drugi", new DateTime(1991, 1, 1), 5));
 
             Assert.Equal(new[] { "Drugi", "Prvi" }, Lista(stablo));
+        }
+
+        [Fact]
+        public void Prikaz_XtiMaxIRedosledObilaska()
+        {
+            var stablo = new BinarnoStablo<Student>();
+            stablo.DodajVrednost(new Student(1, 2012, "Ana", new DateTime(1991, 1, 1), 12));
+            stablo.DodajVrednost(new Student(2, 2012, "Boza", new DateTime(1991, 1, 1), 4));
+            stablo.DodajVrednost(new Student(3, 2012, "Ceca", new DateTime(1991, 1, 1), 9));
+            stablo.DodajVrednost(new Student(4, 2012, "Deki", new DateTime(1991, 1, 1), 9));
+            stablo.DodajVrednost(new Student(5, 2012, "Eva", new DateTime(1991, 1, 1), 6));
+
+            Assert.Equal("Ana", stablo[5 - 1].Vrednost.ImeIPrezime);
+            Assert.Equal("Ceca", stablo[5 - 2].Vrednost.ImeIPrezime);
+            Assert.Equal("Boza", stablo[5 - 5].Vrednost.ImeIPrezime);
+            Assert.Null(stablo[5 - 6]);
+            Assert.Null(stablo[5]);
+            Assert.Equal(new[] { "Boza", "Eva", "Deki", "Ceca", "Ana" }, stablo.Obidji(0).Select(c => c.Vrednost.ImeIPrezime));
+            Assert.Equal(new[] { "Ana", "Boza", "Ceca", "Deki", "Eva" }, stablo.Obidji(1).Select(c => c.Vrednost.ImeIPrezime));
+            Assert.Equal(new[] { "Eva", "Deki", "Ceca", "Boza", "Ana" }, stablo.Obidji(2).Select(c => c.Vrednost.ImeIPrezime));
         }
     }
 }

@@ -42,14 +42,21 @@ namespace Drugi
         public void dodajVrednost(T element)
         {
             if (glava == null)
-                glava.Vrednost = element;
+                glava = new Cvor<T>(element);
             else
             {
                 pom = glava;
+                Cvor<T> roditelj = null;
                 while (pom != null)
                 {
+                    roditelj = pom;
+                    pom = element.CompareTo(pom.Vrednost) < 0 ? pom.leviCvor : pom.desniCvor;
                 }
                 pom = new Cvor<T>(element);
+                if (element.CompareTo(roditelj.Vrednost) < 0)
+                    roditelj.leviCvor = pom;
+                else
+                    roditelj.desniCvor = pom;
             }
         }
 

@@ -49,10 +49,22 @@ namespace Drugi
                 if (!dolazi)
                 {
                     this.studenti.Add(s);
+                    this.stablo.dodajVrednost(s);
                     this.listBox1.Items.Add(s.ToString());
                 }
             }
             else MessageBox.Show("Niste uneli neko polje. Molimo vas da popunite sva polja");
+        }
+        private void button2_Click(object sender, RoutedEventArgs e)
+        {
+            // The rank counts from zero in the tree's left-node-right order, lowest points first.
+            int redniBroj;
+            Cvor<Student> cvor = null;
+            if (int.TryParse(this.textBox6.Text, out redniBroj))
+                cvor = this.stablo[redniBroj];
+            if (cvor != null)
+                this.label9.Content = cvor.Vrednost.ToString();
+            else MessageBox.Show("Nema studenta sa tim rednim brojem");
         }
     }
 }
