@@ -336,16 +336,9 @@ namespace IIKolokvijum
 
         public List<T> lista()
         {
+            if (glava == null) throw new Exception("Nema vrednost");
             List<T> lista = new List<T>();
-            try
-            {
-                if (glava != null)
-                {
-                    obidji(glava, lista);
-                }
-                else { throw new Exception("Nema vrednsoti u listi"); }
-            }
-            catch (Exception) { throw new Exception("Nema vrednost"); }
+            obidji(glava, lista);
             return lista;
         }
 

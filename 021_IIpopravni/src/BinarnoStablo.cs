@@ -78,66 +78,36 @@ namespace II_popravni
         }
         /// <summary>
         /// Recursive iterator: an empty subtree yields nothing, and the nesting depth equals the
-        /// tree height.
+        /// tree height. redosled places the node: 0 between its subtrees (in-order), 1 before them
+        /// (pre-order), 2 after them (post-order).
         /// </summary>
-        private IEnumerable<Cvor<T>> Obilazak(Cvor<T> cvor)
+        private IEnumerable<Cvor<T>> Obilazak(Cvor<T> cvor, int redosled = 0)
         {
             if (cvor == null)
             {
                 yield break;
             }
-            foreach (Cvor<T> levi in Obilazak(cvor.Levi))
+            if (redosled == 1)
+                yield return cvor;
+            foreach (Cvor<T> levi in Obilazak(cvor.Levi, redosled))
             {
                 yield return levi;
             }
-            yield return cvor;
-            foreach (Cvor<T> desni in Obilazak(cvor.Desni))
+            if (redosled == 0)
+                yield return cvor;
+            foreach (Cvor<T> desni in Obilazak(cvor.Desni, redosled))
             {
                 yield return desni;
             }
-        }
-        private IEnumerable<Cvor<T>> ObilazakPreorder(Cvor<T> cvor)
-        {
-            if (cvor == null)
-            {
-                yield break;
-            }
-            yield return cvor;
-            foreach (Cvor<T> levi in ObilazakPreorder(cvor.Levi))
-            {
-                yield return levi;
-            }
-            foreach (Cvor<T> desni in ObilazakPreorder(cvor.Desni))
-            {
-                yield return desni;
-            }
-        }
-        private IEnumerable<Cvor<T>> ObilazakPostorder(Cvor<T> cvor)
-        {
-            if (cvor == null)
-            {
-                yield break;
-            }
-            foreach (Cvor<T> levi in ObilazakPostorder(cvor.Levi))
-            {
-                yield return levi;
-            }
-            foreach (Cvor<T> desni in ObilazakPostorder(cvor.Desni))
-            {
-                yield return desni;
-            }
-            yield return cvor;
+            if (redosled == 2)
+                yield return cvor;
         }
         /// <summary>
         /// The whole tree in the order the window's combo names: 0 Inorder, 1 Preorder, 2 Postorder.
         /// </summary>
         public IEnumerable<Cvor<T>> Obidji(int redosled)
         {
-            if (redosled == 1)
-                return ObilazakPreorder(glava);
-            if (redosled == 2)
-                return ObilazakPostorder(glava);
-            return Obilazak(glava);
+            return Obilazak(glava, redosled);
         }
         public string StampajCvor(Cvor<T> cvor)
         {
