@@ -12,7 +12,7 @@ namespace PrviKol
     {
         private string pocetnaDestinacija;
         private string krajnjaDestinacija;
-        protected List<Aranzman> listaAranzmana;
+        protected List<Aranzman> listaAranzmana = new List<Aranzman>();
         public Putovanje(string pd, string kd)
         {
             pocetnaDestinacija = pd;
@@ -23,12 +23,13 @@ namespace PrviKol
         //funckija za prosledjivanje svih aranzmana za date destinacije
         public void dodajAranzmane(List<Aranzman> lista)
         {
-            // Only the first and last packages are checked against the trip's end points. The
-            // links between neighbouring packages are not compared. An empty list makes First()
-            // throw InvalidOperationException.
+            // Only the first package's start and the last package's end are checked, both against
+            // the trip's start, since the last package brings the traveller back. The links
+            // between neighbouring packages are not compared. An empty list makes First() throw
+            // InvalidOperationException.
             if (lista.First().PocetanaDestinacija != pocetnaDestinacija)
                 throw new GreskaPutovanja(lista.First(), "Ne poklapa se prvi");
-            if (lista.Last().Krajnjadestinacija != krajnjaDestinacija)
+            if (lista.Last().Krajnjadestinacija != pocetnaDestinacija)
                 throw new GreskaPutovanja(lista.Last(), "Ne poklapa se poslednji");
                 // The list is stored by reference only after both checks pass, so a rejected list
                 // leaves any earlier list in place.
@@ -40,8 +41,7 @@ namespace PrviKol
             get
             {
                 // This sums package prices, and each package price already includes its nights and
-                // tickets. It needs dodajAranzmane to have succeeded first, because listaAranzmana
-                // starts as null.
+                // tickets. Until dodajAranzmane succeeds, listaAranzmana is empty and this is 0.
                 double cena = 0;
                 foreach (Aranzman a in listaAranzmana)
                 {
@@ -202,7 +202,7 @@ namespace PrviKol
         //jedinicna cena noci
         private double cenaNocenja;
         //polje za dobijanje svih karata za aranzman povezli se od pocetne ka krajnjoj destinaciji
-        protected List<Karta> listaKarata;
+        protected List<Karta> listaKarata = new List<Karta>();
         //getteri za polja.
         public string PocetanaDestinacija
         {
@@ -301,7 +301,7 @@ namespace PrviKol
             Aranzman mi2 = new Aranzman("Prag", "Kragujevac", 0, 0, true);
             la.Add(aranz);
             la.Add(mi);
-            la.Add(mi);
+            la.Add(mi2);
             try
             {
                 // If one dodajKarte call throws, the calls after it in this try block do not run,
@@ -343,10 +343,10 @@ namespace PrviKol
         {
             get
             {
-                // The discount grows with the ticket price and with the distance above 100 km. For
-                // example, Voz_301 gives 70.5 * (470 - 100) * 0.1 = 2608.5. It turns negative
+                // The discount grows with the price per km and with the distance above 100 km. For
+                // example, Voz_301 gives 0.15 * (470 - 100) * 0.1 = 5.55. It turns negative
                 // below 100 km.
-                double c = dajCenuKarte();
+                double c = cenaKartePoKilometru;
                 double razdaljina = razdaljinaUKilometrima;
                 razdaljina -= 100;
                 c *= razdaljina;

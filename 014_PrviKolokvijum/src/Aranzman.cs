@@ -72,16 +72,12 @@ namespace PrviKolokvijum
             {
                 try
                 {
-                    if (!prva.PocetnaDestinacija.Equals(PocetnaDestinacija)) 
+                    if (prva.PocetnaDestinacija.Equals(PocetnaDestinacija)) 
                     {
                         karte.Add(ka);
                     }
                     else {
-                        try
-                        {
-                            throw new GreskaAranzmana(ka, "Pocetna destinacija nije ista!");
-                        }
-                        catch { }
+                        throw new GreskaAranzmana(ka, "Pocetna destinacija nije ista!");
                     }
 
                 }
@@ -93,14 +89,7 @@ namespace PrviKolokvijum
                 {
                     if (!poslednja.KrajnjaDestinacija.Equals(KrajnjaDestinacija))
                     {
-                        karte.Add(ka);
-                    }
-                    else {
-                        try
-                        {
-                            throw new GreskaAranzmana(ka, "Krajnja destinacija nije ista!");
-                        }
-                        catch { }
+                        throw new GreskaAranzmana(ka, "Krajnja destinacija nije ista!");
                     }
                 }
                 catch (GreskaAranzmana ex) {

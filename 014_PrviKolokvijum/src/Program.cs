@@ -7,8 +7,8 @@ namespace PrviKolokvijum
     {
         public static void Main(string[] args)
         {
-            // The trip's start and end are compared with the first package's start and the last
-            // package's end when the packages are added.
+            // The trip's start is compared with the first package's start and with the last
+            // package's end, since the last package brings the traveller back.
             Putovanje putovanje = new Putovanje("Kragujevac", "Prag");
 
             //ARANZMANI
@@ -33,7 +33,7 @@ namespace PrviKolokvijum
             ar2.dodajKarte(karte2);
 
             // ARANZMAN 3
-            Aranzman ar3 = new Aranzman("Prag", "Kragaaujevac", true, 0, 0);
+            Aranzman ar3 = new Aranzman("Prag", "Kragujevac", true, 0, 0);
             List<Karta> karte3 = new List<Karta>();
             karte3.Add(new AvionskaKarta("AVION_301", "Prag", "Budimpesta", 442, 0.1, true, false));
             // Fare is 470 * 0.15 = 70.5. The discount covers the 370 km above 100: 370 * 0.15 *

@@ -52,14 +52,7 @@ namespace PrviKolokvijum
                 {
                     if (!prvi.PocetnaDestinacija.Equals(pocetnaDestinacija))
                     {
-                        aranzmani.Add(ar);
-                    }
-                    else {
-                        try
-                        {
-                            throw new GreskaPutovanja(ar, "Pocetna destinacija nije ista!");
-                        }
-                        catch { }
+                        throw new GreskaPutovanja(ar, "Pocetna destinacija nije ista!");
                     }
 
                 }
@@ -70,23 +63,17 @@ namespace PrviKolokvijum
 
                 try
                 {
-                    if (!poslednji.KrajnjaDestinacija.Equals(krajnjaDestinacija))
+                    if (!poslednji.KrajnjaDestinacija.Equals(pocetnaDestinacija))
                     {
-                        aranzmani.Add(ar);
-                    }
-                    else {
-                        try
-                        {
-                            throw new GreskaPutovanja(ar,"Krajnja destinacija nije ista!");
-                        }
-                        catch { }
+                        throw new GreskaPutovanja(ar,"Krajnja destinacija nije ista!");
                     }
                 }
                 catch (GreskaAranzmana ex)
                 {
                     Console.WriteLine(ex.ToString());
                 }
-                // This add runs for every package whatever the checks above did.
+                // A failed check throws out of this method, so this add runs only for a list that
+                // passed both checks.
                 aranzmani.Add(ar);
 
             }

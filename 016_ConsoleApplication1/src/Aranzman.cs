@@ -10,6 +10,8 @@ namespace ConsoleApplication1
         private bool lastminute;
         private int brojNocenja;
         private double cenaNocenja;
+        private double popust;
+        private double cenaAranzmana;
         protected List<Karta> listaKarata = new List<Karta>();
 
         public string Pocetnadestinacija
@@ -58,12 +60,12 @@ namespace ConsoleApplication1
 
         public double Popust
         {
-            get { return 0; }
+            get { return popust; }
             set
             {
                 if (lastminute == true)
                 {
-                    double p = CenaAranzmana*0.3;
+                    popust = CenaAranzmana*0.3;
                 }
             }
 
@@ -74,7 +76,7 @@ namespace ConsoleApplication1
         {
             get
             {
-                return 0;
+                return cenaAranzmana;
             }
             set
             {
@@ -91,7 +93,7 @@ namespace ConsoleApplication1
                     if (Av1 != null) suma = suma + Av1.dajCenuKarte();
                 }
                 // Nights times price per night plus the ticket sum, for example 3 * 20 + 30 = 90.
-                value = brojNocenja*cenaNocenja + suma;
+                cenaAranzmana = brojNocenja*cenaNocenja + suma;
             }
 
         }
@@ -105,7 +107,7 @@ namespace ConsoleApplication1
                 {
                     if (karta != null)
                     {
-                        a = a + karta.ID + " " + karta.PocetnaDestinacija + "-" + karta.KrajnjaDestinacija + " ";
+                        a = a + " " + karta.ID + " " + karta.PocetnaDestinacija + "-" + karta.KrajnjaDestinacija;
                     }
                 }
             }

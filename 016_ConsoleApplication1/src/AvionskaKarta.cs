@@ -4,6 +4,7 @@ namespace ConsoleApplication1
     {
         protected bool prtljag;
         protected bool lastMinute;
+        private double popust;
 
         public AvionskaKarta(string id, string poc, string kraj, double cena, double razdaljinaukm, bool prtljag,
             bool last)
@@ -15,8 +16,8 @@ namespace ConsoleApplication1
 
         public double Popust
         {
-            get { return 0; }
-            set { value = (razdaljinaUKilometrima*cenaKartepoKilometru)/2; }
+            get { return popust; }
+            set { popust = (razdaljinaUKilometrima*cenaKartepoKilometru)/2; }
 
         }
 

@@ -14,14 +14,11 @@ namespace ConsoleApplication1
             this.p = p;
         }
 
-        /// <summary>
-        /// No message is passed to the base constructor, so this returns Exception's default text.
-        /// </summary>
         public override string Message
         {
             get
             {
-                return base.Message;
+                return p;
             }
         }
 

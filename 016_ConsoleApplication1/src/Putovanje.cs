@@ -8,6 +8,7 @@ namespace ConsoleApplication1
         private string pocetnaDestinacija;
         private string krajnjaDestinacija;
         protected List<Aranzman> aranzmani = new List<Aranzman>();
+        private double popust;
         
 
         public Putovanje(string poc, string kraj)
@@ -20,7 +21,7 @@ namespace ConsoleApplication1
         {
             get
             {
-                return 0;
+                return popust;
             }
             set
             {
@@ -29,6 +30,7 @@ namespace ConsoleApplication1
                 {
                     p = p + a.Popust;
                 }
+                popust = p;
             }
         }
         /// <summary>
@@ -85,7 +87,7 @@ namespace ConsoleApplication1
             {
                 foreach (Aranzman a in aranzmani)
                 {
-                    s = s + a.ToString();
+                    s = s + " " + a.ToString();
                 }
             }
             return "putovanje: " + pocetnaDestinacija + "->" + krajnjaDestinacija + s;

@@ -8,9 +8,9 @@ namespace ConsoleApplication1
             
         }
 
-        public override double DajCenuKarte()
+        public override double dajCenuKarte()
         {
-            return razdaljinaUKilometrima * cenaKartePoKilometru;
+            return razdaljinaUKilometrima * cenaKartepoKilometru;
         }
 
         public double Popust
@@ -26,6 +26,7 @@ namespace ConsoleApplication1
                 }
                 return 0;
             }
+            set { }
         }
     }
 }

@@ -11,9 +11,9 @@ namespace ConsoleApplication1
             {
 
                 // Ten percent of the current price above 100, for example a price of 300 gives a
-                // discount of 20.
+                // discount of 20; a price of 100 or less gives none.
                 double c = dajCenuKarte() - 100;
-                popust = c*0.1; ;
+                popust = c > 0 ? c*0.1 : 0;
 
             }
         }

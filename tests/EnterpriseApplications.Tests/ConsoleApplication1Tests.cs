@@ -27,6 +27,12 @@ namespace EnterpriseApplications.Tests
             voz.Popust = 0;
             Assert.Equal(5, voz.Popust, 6);
             Assert.Equal(145, voz.dajCenuKarte(), 6);
+            var jeftinVoz = new Voznakarta("V", "X", "Y", 0.2, 150);
+            jeftinVoz.Popust = 0;
+            Assert.Equal(30, jeftinVoz.dajCenuKarte(), 6);
+            var lastMinute = new AvionskaKarta("A", "X", "Y", 0.05, 442, false, true);
+            lastMinute.Popust = 0;
+            Assert.Equal(11.05, lastMinute.dajCenuKarte(), 6);
         }
 
         [Fact]
@@ -35,14 +41,16 @@ namespace EnterpriseApplications.Tests
             var aranzman = new Aranzman("Kragujevac", "Budimpesta", 3, 20, false);
             aranzman.dodajkartu(new List<Karta> { new AutobuskaKarta("B1", "Kragujevac", "Prag", 0.2, 150) });
             aranzman.dodajkartu(new List<Karta> { new AutobuskaKarta("B2", "Kragujevac", "Beograd", 0.2, 150), new AutobuskaKarta("B3", "Beograd", "Budimpesta", 1, 320) });
-            Assert.Equal("Aranzman: Kragujevac-BudimpestaB2 Kragujevac-Beograd B3 Beograd-Budimpesta ", aranzman.ToString());
+            aranzman.CenaAranzmana = 0;
+            Assert.Equal(410, aranzman.CenaAranzmana, 6);
+            Assert.Equal("Aranzman: Kragujevac-Budimpesta B2 Kragujevac-Beograd B3 Beograd-Budimpesta", aranzman.ToString());
 
             var putovanje = new Putovanje("Kragujevac", "Prag");
             putovanje.dodajaranzmane(new List<Aranzman> { aranzman });
             Assert.Equal("putovanje: Kragujevac->Prag", putovanje.ToString());
             var doPraga = new Aranzman("Kragujevac", "Prag", 0, 0, false);
             putovanje.dodajaranzmane(new List<Aranzman> { doPraga });
-            Assert.Equal("putovanje: Kragujevac->PragAranzman: Kragujevac-Prag", putovanje.ToString());
+            Assert.Equal("putovanje: Kragujevac->Prag Aranzman: Kragujevac-Prag", putovanje.ToString());
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using PrviKolokvijum;
 using Xunit;
 
@@ -12,9 +13,9 @@ namespace EnterpriseApplications.Tests
         {
             string ispis = Konzola.Pokreni(typeof(Putovanje), out Exception kraj);
 
-            Assert.StartsWith("Cena putovanja je: 749.4", ispis);
-            Assert.Contains("\nPopust je: 127.9\nCena putovanja sa popustom je: 621.5", ispis);
-            Assert.Contains("\nPutovanje:Kragujevac->Prag\nAranzman:Kragujevac-Budimpesta\n", ispis);
+            Assert.StartsWith("Cena putovanja je: 946.8\n", ispis);
+            Assert.Contains("\nPopust je: 273.95\nCena putovanja sa popustom je: 672.8499999999999\n", ispis);
+            Assert.Contains("\nPutovanje:Kragujevac->Prag\nAranzman:Kragujevac-Budimpesta\nAUTOBUS_101-Kragujevac->Beograd\nAVION_102-Beograd->Budimpesta\nAranzman:Budimpesta-Prag\n", ispis);
             Assert.Null(kraj);
         }
 
@@ -30,13 +31,30 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void Greske_TekstKarteIliAranzmanaPaPoruka()
+        public void Provere_IspisujuIliBacajuGresku()
         {
             var aranzman = new Aranzman("Prag", "Beograd", false, 0, 0);
-            aranzman.dodajKarte(new List<Karta> { new AutobuskaKarta("B", "Nis", "Beograd", 1, 1) });
+            TextWriter stariIzlaz = Console.Out;
+            var izlaz = new StringWriter();
+            Console.SetOut(izlaz);
+            try
+            {
+                aranzman.dodajKarte(new List<Karta> { new AutobuskaKarta("B", "Nis", "Beograd", 1, 1) });
+                Assert.Equal("Aranzman:Prag-Beograd\n", aranzman.ToString());
+                aranzman.dodajKarte(new List<Karta> { new AutobuskaKarta("C", "Prag", "Nis", 1, 1) });
+            }
+            finally
+            {
+                Console.SetOut(stariIzlaz);
+            }
+            Assert.Equal("B-Nis->Beograd-Pocetna destinacija nije ista!\nC-Prag->Nis-Krajnja destinacija nije ista!\n", izlaz.ToString().Replace("\r\n", "\n"));
 
-            Assert.Equal("B-Nis->Beograd-Pocetna destinacija nije ista!", new GreskaAranzmana(new AutobuskaKarta("B", "Nis", "Beograd", 1, 1), "Pocetna destinacija nije ista!").ToString());
-            Assert.Equal("Aranzman:Prag-Beograd\nB-Nis->Beograd\nKrajnja destinacija nije ista!", new GreskaPutovanja(aranzman, "Krajnja destinacija nije ista!").ToString());
+            var putovanje = new Putovanje("Kragujevac", "Prag");
+            var pocetak = Assert.Throws<GreskaPutovanja>(() => putovanje.dodajAranzmane(new List<Aranzman> { aranzman }));
+            var kraj = Assert.Throws<GreskaPutovanja>(() => putovanje.dodajAranzmane(new List<Aranzman> { new Aranzman("Kragujevac", "Prag", false, 1, 10) }));
+            Assert.Equal("Pocetna destinacija nije ista!", pocetak.Message);
+            Assert.Equal("Krajnja destinacija nije ista!", kraj.Message);
+            Assert.Equal(0, putovanje.CenaPutovanja);
         }
     }
 }

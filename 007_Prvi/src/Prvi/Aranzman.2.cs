@@ -56,11 +56,9 @@ namespace prvi
                         // this throws NullReferenceException.
                         for (int i = 0; i < karte.Length; i++)
                         {
-                                // Tickets that implement IPopust (plane and train) add nothing
-                                // here, so only bus tickets count. For a package of 3 nights at 20
-                                // with a bus ticket of 150 km at 0.2, the total is 60 + 30 = 90.
-                                if (!(karte[i] is IPopust))
-                                        cenaKarata += karte[i].dajCenuKarte();
+                                // Every ticket counts at its full price. For a package of 3 nights
+                                // at 20 with a bus ticket of 150 km at 0.2, the total is 60 + 30 = 90.
+                                cenaKarata += karte[i].dajCenuKarte();
                         }
                         return cenaSmestaja + cenaKarata;
                 }

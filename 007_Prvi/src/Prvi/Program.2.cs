@@ -49,7 +49,7 @@ namespace prvi
                         }
                         catch(GreskaAranzmana greska)
                         {
-                                greska.ToString();
+                                Console.WriteLine(greska.ToString());
                         }
                         // This prints whether or not an exception was caught above.
                         Console.WriteLine("Dodao karte");
@@ -61,7 +61,7 @@ namespace prvi
 
                         catch (GreskaPutovanja greska)
                         {
-                                greska.ToString();
+                                Console.WriteLine(greska.ToString());
                         }
                         Console.WriteLine("Dodao aranzmane");
                         Console.ReadKey();

@@ -20,7 +20,7 @@ namespace prvi
                         if (pocetnaDestinacija != listaAranzmana[0].PocetnaDestinacija)
                                 throw new GreskaPutovanja(listaAranzmana[0], "Pocetna destinacija se ne poklapa");
                         else if (krajnjaDestinacija != listaAranzmana[listaAranzmana.Length - 1].KrajnjaDestinacija)
-                                throw new GreskaPutovanja(listaAranzmana[0], "Krajnja destinacija se ne poklapa");
+                                throw new GreskaPutovanja(listaAranzmana[listaAranzmana.Length - 1], "Krajnja destinacija se ne poklapa");
 
                         // The array is stored by reference and replaces any earlier list.
                         this.listaAranzmana = listaAranzmana;
