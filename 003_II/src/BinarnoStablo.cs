@@ -47,7 +47,7 @@ namespace II
             set { glava = value; }
         }
         /// <summary>
-        /// When the existing node compares greater (CompareTo == 1), the new item goes right;
+        /// When the existing node compares greater (CompareTo > 0), the new item goes right;
         /// otherwise it goes left. Equal values go left. For example, with root 80, inserting 50
         /// goes right and inserting 90 goes left.
         /// </summary>
@@ -65,7 +65,7 @@ namespace II
                 while(tekuci != null)
                 {
                    prethodni = tekuci;
-                   if(tekuci.Vrednost.CompareTo(item) == 1)
+                   if(tekuci.Vrednost.CompareTo(item) > 0)
                    {
                        tekuci = tekuci.Desni;
                    }
@@ -74,7 +74,7 @@ namespace II
                 }
                 // The loop ends on a null child, so the same comparison is repeated against the
                 // last node to choose the side to attach to.
-                if(prethodni.Vrednost.CompareTo(item) == 1)
+                if(prethodni.Vrednost.CompareTo(item) > 0)
                 {
                     prethodni.Desni = new Cvor<T>(item);
                 }

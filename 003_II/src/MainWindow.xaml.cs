@@ -30,8 +30,8 @@ namespace II
             try
             {
                 // Convert.ToInt16 accepts only -32768 to 32767. Larger input throws
-                // OverflowException, and bad text throws FormatException. Both are rethrown before
-                // any student is created.
+                // OverflowException, and bad text throws FormatException. Either shows a message
+                // and no student is created.
                 indeks = Convert.ToInt16(txtIndeks.Text);
                 godinaUpisa = Convert.ToInt16(txtGodina.Text);
                 // SelectedDate is nullable. Converting a null with Convert.ToDateTime gives
@@ -41,7 +41,8 @@ namespace II
             }
             catch (Exception)
             {
-                throw;
+                MessageBox.Show("Nepravilan unos");
+                return;
             }
             s = new Student(indeks, godinaUpisa, imeIprezime, datumRodjenja);
             s.BrojPoena = borjPoena;
@@ -72,7 +73,8 @@ namespace II
             }
             catch (Exception)
             {
-                throw;
+                MessageBox.Show("Nepravilan unos");
+                return;
             }
             lbUslovi.Items.Clear();
             // Each option filters through the tree's selection walk, not the full in-order
@@ -106,10 +108,12 @@ namespace II
             }
             catch (Exception)
             {
-                throw;
+                MessageBox.Show("Nepravilan unos");
+                return;
             }
-            // The indexer returns default(T) for an out-of-range rank, which is null for Student.
-            lblPrikaz.Content = stablo[indeks].ToString();
+            // The indexer returns default(T) for an out-of-range rank, which is null for Student,
+            // and then the label is left empty.
+            lblPrikaz.Content = stablo[indeks]?.ToString();
         }
         
     }

@@ -32,10 +32,10 @@ namespace BradaLix
 
         private void dodajbt_Click(object sender, RoutedEventArgs e)
         {
-            if(imebox.Text!=""&&indexbox.Text!=""&&godinabox.Text!=""&&brojbox.Text!="")
+            if(imebox.Text!=""&&int.TryParse(indexbox.Text, out _)&&int.TryParse(godinabox.Text, out _)&&double.TryParse(brojbox.Text, out _))
             {
-                // int.Parse and double.Parse throw on non-numeric text; the birth date is the
-                // picker's DisplayDate.
+                // Index, year and points are numbers here; the birth date is the picker's
+                // DisplayDate.
                 binarnostablo.dodajVrednost(new Student(int.Parse(indexbox.Text), int.Parse(godinabox.Text), imebox.Text, datumpic.DisplayDate, double.Parse(brojbox.Text)));
                 osvezi();
             }
@@ -98,7 +98,7 @@ namespace BradaLix
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
-            if(textBox2.Text!="")
+            if(int.TryParse(textBox2.Text, out _))
             {
                 int j = 0;
                 foreach (Student stod in listadesno)

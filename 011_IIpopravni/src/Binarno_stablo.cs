@@ -67,8 +67,8 @@ namespace IIpopravni
                 Cvor<T> c = glava;
                 while (c!=null)
                 {
-                    // Only a node that compares greater sends the value left. Student.CompareTo
-                    // never returns 0, so equal points go right and duplicates are kept.
+                    // Only a node that compares greater sends the value left, so equal points
+                    // (CompareTo 0) go right and duplicates are kept.
                     if (c.Vrednost.CompareTo(t.Vrednost) == 1)
                     {
                         if (c.LevoDete == null) { c.LevoDete = new Cvor<T>(null, null, t.Vrednost); return; }
@@ -86,13 +86,13 @@ namespace IIpopravni
         }
         public void stampaj(Cvor<T> t)
         {
-            Cvor<T> c = glava;
-            while (c!=null)
+            Cvor<T> c = t;
+            if (c!=null)
             {
                 if (c.LevoDete != null) stampaj(c.LevoDete);
                 if (c.DesnoDete != null) stampaj(c.DesnoDete);                          
+                lista.Add(c.Vrednost.ToString());
             }
-            lista.Add(c.Vrednost.ToString());
         }
         /// <summary>
         /// Prolazi kroz celo stablo i vraca sve vrednosti koji se poklapaju sa selektorom

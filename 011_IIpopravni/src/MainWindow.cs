@@ -25,9 +25,8 @@ namespace IIpopravni
 
         private void btnDodaj_Click(object sender, RoutedEventArgs e)
         {
-            // Only emptiness is checked here; int.Parse below throws FormatException when the
-            // index or year is not a whole number.
-            if (txtBrojPoena.Text == "" || txtGodina.Text == "" || txtIme.Text == "" || txtIndeks.Text == "" || !datePicker.SelectedDate.HasValue)
+            // Empty fields, or an index, year or points that are not numbers, give the message.
+            if (!double.TryParse(txtBrojPoena.Text, out _) || !int.TryParse(txtGodina.Text, out _) || txtIme.Text == "" || !int.TryParse(txtIndeks.Text, out _) || !datePicker.SelectedDate.HasValue)
             {
                 MessageBox.Show("los unos");
             }

@@ -62,8 +62,7 @@ namespace IIpopravni
         }
 
         /// <summary>
-        /// Orders by points only and never returns 0. For example, 40 against 40 gives -1 in both
-        /// directions.
+        /// Orders by points only, so 40 against 40 gives 0.
         /// </summary>
         public int CompareTo(Student other)
         {
@@ -71,7 +70,8 @@ namespace IIpopravni
             {
                 return 1;
             }
-            else  return -1;
+            else if (this.brojPoena < other.brojPoena) return -1;
+            else return 0;
         }
     }
 

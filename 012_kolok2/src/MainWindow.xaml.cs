@@ -22,11 +22,12 @@ namespace kolok2
         {
             
 
-            // Every field is required. The date picker's Text is empty until a date is chosen.
-            if(txtImePrezime.Text!= "" && txtIndex.Text!="" && txtGodinaUpisa.Text!="" && datePicker1.Text!="" && txtBrojPoena.Text!="")
+            // Every field is required, index, year and points as numbers. The date picker's Text is
+            // empty until a date is chosen.
+            if(txtImePrezime.Text!= "" && int.TryParse(txtIndex.Text, out _) && int.TryParse(txtGodinaUpisa.Text, out _) && datePicker1.Text!="" && double.TryParse(txtBrojPoena.Text, out _))
             {
                 String imePrezime= txtImePrezime.Text;
-                // Parse throws on non-numeric text and uses the current culture.
+                // Parse uses the current culture, as the checks above do.
                 Int32 index= int.Parse(txtIndex.Text);
                 Int32 godinaUpisa= int.Parse(txtGodinaUpisa.Text); 
                 DateTime datum= DateTime.Parse(datePicker1.Text);
@@ -66,14 +67,15 @@ namespace kolok2
         /// </summary>
         private void prikaziKriterijum()
         {
-            // Filtering is skipped until at least one student exists.
-            if (lista == null)
+            // Filtering is skipped until at least one student exists and the maximum is a number.
+            double max;
+            if (lista == null || !double.TryParse(txtMaxPoena.Text, out max))
                 return;
             if(comboBox1.SelectedIndex==0)
             {
                 // The threshold is half the maximum, compared strictly. With a maximum of 100,
                 // only scores above 50 show here. A score of exactly 50 appears in neither list.
-                var lista1 = from p in lista where p.BrojPoena > double.Parse(txtMaxPoena.Text)/2 orderby p.BrojPoena descending select p.ToString();
+                var lista1 = from p in lista where p.BrojPoena > max/2 orderby p.BrojPoena descending select p.ToString();
 
                 lbSortiranje.Items.Clear();
 
@@ -86,7 +88,7 @@ namespace kolok2
             else if(comboBox1.SelectedIndex==1)
             {
                 // Below half, sorted ascending so the lowest scores come first.
-                var lista1 = from p in lista where p.BrojPoena < double.Parse(txtMaxPoena.Text)/2 orderby p.BrojPoena select p.ToString();
+                var lista1 = from p in lista where p.BrojPoena < max/2 orderby p.BrojPoena select p.ToString();
 
                 lbSortiranje.Items.Clear();
 

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using Drugi;
 using Xunit;
 
@@ -33,6 +34,17 @@ namespace EnterpriseApplications.Tests
                 poRedu.Add(stablo[i].Vrednost.BrojPoena1);
             Assert.Equal(new[] { 4.0, 6.0, 9.0, 9.0, 12.0 }, poRedu);
             Assert.Null(stablo[5]);
+            Assert.Equal(poRedu, stablo.Select(s => s.BrojPoena1));
+        }
+
+        [Fact]
+        public void MaliDrugi_CvorJeVeciKadStudentImaViseBodova()
+        {
+            var vise = new drugi.Student(1, 2012, "Ana", new DateTime(1991, 1, 1), 12);
+            var manje = new drugi.Student(2, 2012, "Boza", new DateTime(1991, 1, 1), 4);
+
+            Assert.True(new drugi.Cvor<drugi.Student>(vise).IEquatable(manje));
+            Assert.False(new drugi.Cvor<drugi.Student>(manje).IEquatable(vise));
         }
     }
 }

@@ -35,6 +35,20 @@ namespace EnterpriseApplications.Tests
             Dodaj(stablo, "Drugi", 7);
 
             Assert.Equal(new[] { "Prvi", "Drugi" }, stablo.VratiEnumeratorPremaSelekciji(x => true).Select(s => s.ImeIPrezime));
+            var studenti = stablo.VratiEnumeratorPremaSelekciji(x => true).ToList();
+            Assert.Equal(0, studenti[0].CompareTo(studenti[1]));
+        }
+
+        [Fact]
+        public void Stampaj_PisePodstabloDatogCvoraLevoDesnoPaCvor()
+        {
+            var stablo = new BinarnoStablo<Student>();
+            var koren = new Student(1, 2012, "Koren", new DateTime(1991, 1, 1));
+            var levi = new Student(2, 2012, "Levi", new DateTime(1991, 1, 1));
+            var desni = new Student(3, 2012, "Desni", new DateTime(1991, 1, 1));
+
+            stablo.stampaj(new Cvor<Student>(new Cvor<Student>(null, null, levi), new Cvor<Student>(null, null, desni), koren));
+            Assert.Equal(new[] { levi.ToString(), desni.ToString(), koren.ToString() }, stablo.lista);
         }
     }
 }

@@ -17,13 +17,13 @@ namespace drugi
                 Cvor<T> prethodni = null;
                 bool veci = true;
 
-                // Follows only left links, so prethodni ends on the leftmost node, which is never
-                // null because glava is set.
+                // A node whose value is greater than the current one goes left, any other right.
+                // prethodni ends on the parent, which is never null because glava is set.
                 while(trenutni != null)
                 {
                     prethodni = trenutni;
-                    trenutni = trenutni.levo;
-                    veci = true;
+                    veci = cvor.IEquatable(trenutni.Vrednost);
+                    trenutni = veci ? trenutni.levo : trenutni.desno;
                 }
                 if (veci)
                     prethodni.levo = cvor;

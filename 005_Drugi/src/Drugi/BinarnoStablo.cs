@@ -107,9 +107,11 @@ namespace Drugi
 
         public System.Collections.Generic.IEnumerator<T> GetEnumerator()
         {
-            foreach(T x in this)
+            List<Cvor<T>> cvorovi = new List<Cvor<T>>();
+            NadjiNtiCvor(cvorovi, this.glava);
+            foreach(Cvor<T> x in cvorovi)
             {
-                yield return x;
+                yield return x.Vrednost;
             }
         }
 

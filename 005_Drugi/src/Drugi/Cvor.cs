@@ -3,7 +3,7 @@ namespace drugi
     /// <summary>
     /// This is the local IComparable&lt;T&gt;, so T itself need not implement anything.
     /// </summary>
-    class Cvor<T> : IComparable<T>
+    class Cvor<T> : IComparable<T> where T : IComparable<T>
     {
         private T vrednost;
         public T Vrednost
@@ -20,7 +20,7 @@ namespace drugi
 
         public bool IEquatable(T t)
         {
-            return IEquatable(t);
+            return vrednost.IEquatable(t);
         }
     }
 }

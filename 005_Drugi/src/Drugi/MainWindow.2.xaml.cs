@@ -16,18 +16,19 @@ namespace drugi
         {
             bool flag = true;
 
-            // The checks stop at the first empty field, so only one message is shown per click.
+            // The checks stop at the first empty or non-numeric field, so only one message is shown
+            // per click.
             if (imePrezime.Text == "")
             {
                 MessageBox.Show("Unesi ime");
                 flag = false;
             }
-            if (flag && indeks.Text == "")
+            if (flag && !int.TryParse(indeks.Text, out _))
             {
                 MessageBox.Show("Unesi indeks");
                 flag = false;
             }
-            if (flag && godina.Text == "")
+            if (flag && !int.TryParse(godina.Text, out _))
             {
                 MessageBox.Show("Unesi godinu");
                 flag = false;
@@ -37,7 +38,7 @@ namespace drugi
                 MessageBox.Show("Unesi datum");
                 flag = false;
             }
-            if (flag && poeni.Text == "")
+            if (flag && !double.TryParse(poeni.Text, out _))
             {
                 MessageBox.Show("Unesi poene");
                 flag = false;
@@ -46,8 +47,6 @@ namespace drugi
             if(flag)
             {
                 string imePrezimeS = imePrezime.Text;
-                // Non-numeric text passes the empty checks and then makes Convert throw
-                // FormatException.
                 int indeksI = Convert.ToInt32(indeks.Text);
                 int godinaI = Convert.ToInt32(godina.Text);
                 // When SelectedDate is null, Convert gives DateTime.MinValue rather than throwing.

@@ -24,9 +24,9 @@ namespace Drugi
         }
         private void button1_Click(object sender, RoutedEventArgs e)
         {
-            // Nothing is added and a message is shown unless all five fields are filled. Index,
-            // year or points text that is not a number makes Parse throw.
-            if (this.txtIme.Text != "" && this.txtGodinaUpisa.Text != "" && this.txtBrojPoena.Text != "" && this.txtIndeks.Text != "" && this.datePickerdatumRodj.SelectedDate.HasValue)
+            // Nothing is added and a message is shown unless all five fields are filled and index,
+            // year and points are numbers.
+            if (this.txtIme.Text != "" && int.TryParse(this.txtGodinaUpisa.Text, out _) && double.TryParse(this.txtBrojPoena.Text, out _) && int.TryParse(this.txtIndeks.Text, out _) && this.datePickerdatumRodj.SelectedDate.HasValue)
             {
                 string ime = this.txtIme.Text;
                 int indeks = int.Parse(this.txtIndeks.Text);
