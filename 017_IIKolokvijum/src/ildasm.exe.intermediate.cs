@@ -392,7 +392,7 @@ namespace IIKolokvijum
 
         public bool Equals(Student other)
         {
-            if (this.Equals(other)) return true;
+            if (base.Equals(other)) return true;
             else return false;
         }
         /// <summary>

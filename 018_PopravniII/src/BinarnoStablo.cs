@@ -106,7 +106,8 @@ namespace PopravniII
             {
                 lista.Clear();
                 UzmiListu(glava);
-                foreach (Cvor<T> cvor in lista)
+                // A copy is walked, so the indexer or another enumeration may refill lista meanwhile.
+                foreach (Cvor<T> cvor in lista.ToArray())
                 {
                     if (selektor(cvor.Vrednost))
                         yield return cvor.Vrednost;

@@ -69,7 +69,7 @@ namespace TalneVex
                 ime = tbIme.Text;
                 indeks = Convert.ToInt32(tbIndeks.Text);
                 godinaUpisa = Convert.ToInt32(tbGodina.Text);
-                datumRodjenja = Convert.ToDateTime(dpDatum.SelectedDate);
+                datumRodjenja = dpDatum.SelectedDate.Value;
                 brojPoena = Convert.ToInt32(tbPoeni.Text);
             }
             catch (Exception)

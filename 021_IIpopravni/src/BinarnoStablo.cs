@@ -123,7 +123,7 @@ namespace II_popravni
             else
             {
                 this.StampajStablo(glava.Levi);
-                StampajCvor(this.glava);
+                Console.WriteLine(StampajCvor(glava));
                 this.StampajStablo(glava.Desni);
             }
         }

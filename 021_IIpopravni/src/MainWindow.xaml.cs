@@ -29,17 +29,16 @@ namespace II_popravni
 
         private void btnDodaj_Click(object sender, RoutedEventArgs e)
         {
-            // All five inputs must be filled in before parsing; a blank field only shows a message
-            // and nothing is added.
-            if(string.IsNullOrWhiteSpace(txtIme.Text)||string.IsNullOrWhiteSpace(txtIndeks.Text)||string.IsNullOrWhiteSpace(txtGodina.Text)||string.IsNullOrWhiteSpace(txtBrPoena.Text)||datePicker1.SelectedDate==null)
+            // All five inputs must be filled in, index, year and points as numbers, before parsing;
+            // otherwise a message is shown and nothing is added.
+            if(string.IsNullOrWhiteSpace(txtIme.Text)||!int.TryParse(txtIndeks.Text, out _)||!int.TryParse(txtGodina.Text, out _)||!double.TryParse(txtBrPoena.Text, out _)||datePicker1.SelectedDate==null)
             {
                 MessageBox.Show("Morate popuniti sva polja!");
                 txtIme.Focus();
             }
             else
             {
-                // int.Parse and double.Parse throw on non-numeric text, and double.Parse reads the
-                // decimal separator from the current culture.
+                // double.Parse reads the decimal separator from the current culture.
                 int ind = int.Parse(txtIndeks.Text);
                 int god = int.Parse(txtGodina.Text);
                 string ime = txtIme.Text;

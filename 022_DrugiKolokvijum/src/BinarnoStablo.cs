@@ -15,36 +15,32 @@ namespace DrugiKolokvijum
             Cvor<T> pomocni = glava;
             // The value is wrapped in a new node before it is placed, starting from glava.
             Cvor<T> dodati = new Cvor<T>(vrednost);
-            dodajCvor(pomocni,dodati);
+            if (glava == null)
+                glava = dodati;
+            else
+                dodajCvor(pomocni,dodati);
         }
 
         public void dodajCvor(Cvor<T> pomm,Cvor<T> novi)
         {
             Cvor<T> pomocni = pomm;
-            if (pomocni.LevoDete == null || pomocni.DesnoDete == null)
+            // A result of 1 means the node's value is larger, so the search goes left, and -1
+            // right; the new node takes the free child on that side. Equal values stop without
+            // adding anything.
+            if (pomocni.Vrednost.CompareTo(novi.Vrednost) == 1)
             {
-
-                pomocni = new Cvor<T>(novi.Vrednost);
+                if (pomocni.LevoDete == null) pomocni.LevoDete = novi;
+                else dodajCvor(pomocni.LevoDete, novi);
             }
-            else
+            else if (pomocni.Vrednost.CompareTo(novi.Vrednost) == 0)
             {
-                // A result of 1 means the node's value is larger, so the search goes left. Equal
-                // values stop without adding anything.
-                if (pomocni.Vrednost.CompareTo(novi.Vrednost) == 1)
-                {
-                    dodajCvor(pomocni.LevoDete, novi);
-                }
-                else if (pomocni.Vrednost.CompareTo(novi.Vrednost) == 0)
-                {
-                    return;
-                }
-
-                if (pomocni.LevoDete.Vrednost.CompareTo(novi.Vrednost) == -1)
-                {
-                    dodajCvor(pomocni.DesnoDete, novi);
-                }
-
-        }
+                return;
+            }
+            else if (pomocni.Vrednost.CompareTo(novi.Vrednost) == -1)
+            {
+                if (pomocni.DesnoDete == null) pomocni.DesnoDete = novi;
+                else dodajCvor(pomocni.DesnoDete, novi);
+            }
     }
    }
 }

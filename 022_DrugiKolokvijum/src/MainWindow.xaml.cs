@@ -68,11 +68,15 @@ namespace DrugiKolokvijum
         private void button1_Click(object sender, RoutedEventArgs e)
         {
             string imeIPrez = txtImePrezime.Text;
-            // int.Parse and double.Parse throw on empty or non-numeric text. double.Parse reads
-            // the decimal separator from the current culture.
+            // Empty or non-numeric text, or no picked date, shows a message and adds nothing.
+            if (!int.TryParse(txtIndeks.Text, out _) || !int.TryParse(txtGodina.Text, out _) || !dateDatum.SelectedDate.HasValue || !double.TryParse(txtPoeni.Text, out _))
+            {
+                MessageBox.Show("Nepravilan unos");
+                return;
+            }
+            // double.Parse reads the decimal separator from the current culture.
             int indeks = int.Parse(txtIndeks.Text);
             int godina = int.Parse(txtGodina.Text);
-            // SelectedDate is null until a date is picked, and reading Value then throws.
             DateTime datum = dateDatum.SelectedDate .Value;
             double poeni = double.Parse(txtPoeni.Text);
 

@@ -32,6 +32,7 @@ namespace EnterpriseApplications.Tests
                 Assert.Equal("Boza", stablo[4].ImeIPrezime);
                 Assert.Null(stablo[5]);
             }
+            Assert.True(stablo[0].Equals(stablo[0]));
         }
 
         [Fact]

@@ -44,6 +44,7 @@ namespace EnterpriseApplications.Tests
             stablo.dodajVrednost(new Student(2, 2012, "Drugi", new DateTime(1991, 1, 1)) { BrojPoena = 7 });
 
             Assert.Equal(new[] { "Prvi", "Drugi" }, stablo.VratiEnumeratorPremaSelekciji(x => true).Select(s => s.ImeIPrezime));
+            Assert.Equal(new[] { "Prvi", "Drugi" }, stablo.VratiEnumeratorPremaSelekciji(x => true).Select(s => stablo[1].Vrednost == s ? "Drugi" : "Prvi"));
             Assert.Null(stablo[-1]);
             Assert.Null(stablo[2]);
         }
