@@ -41,6 +41,10 @@ namespace TreciPopravni
             if (System.DateTime.Now.Subtract(dateTime1).TotalMinutes < 0)
                 return "Mec nije poceo";
 
+            // Once the end time has passed, the match is over.
+            if (System.DateTime.Now > dateTime2)
+                return "kraj";
+
             // Minutes 45 to 60 after kickoff count as half-time; exactly 45 still falls through
             // and shows as 45'.
             if (System.DateTime.Now.Subtract(dateTime1).TotalMinutes > 45 && System.DateTime.Now.Subtract(dateTime1).TotalMinutes<60)

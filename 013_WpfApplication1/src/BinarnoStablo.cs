@@ -105,7 +105,7 @@ namespace WpfApplication1
         private void dodajCvor(Cvor<T> trenutni, Cvor<T> cvor)
         {
             // cvor koji se dodaje u stablo je manji od vrednosti trenutnog cvora
-            if (trenutni.Vrednost.CompareTo(cvor.Vrednost) == 1)
+            if (trenutni.Vrednost.CompareTo(cvor.Vrednost) > 0)
             {
                 // ako trenutni cvor nema levo dete
                 if (trenutni.LevoDete == null)
@@ -122,7 +122,7 @@ namespace WpfApplication1
             }
 
             // cvor koji se dodaje u stablo je veci od vrednosti trenutnog cvora
-            else if (trenutni.Vrednost.CompareTo(cvor.Vrednost) == -1)
+            else if (trenutni.Vrednost.CompareTo(cvor.Vrednost) < 0)
             {
                 // ako trenutni cvor nema desno dete
                 if (trenutni.DesnoDete == null)
@@ -150,9 +150,6 @@ namespace WpfApplication1
                 }
                 else
                 {
-                    // This branch also catches any CompareTo result other than exactly 1 or -1,
-                    // such as 5 or -3 from types that return arbitrary signs. Such values all land
-                    // on the left, which can break the ordering for those types.
                     dodajCvor(trenutni.LevoDete, cvor);
                 }
             }

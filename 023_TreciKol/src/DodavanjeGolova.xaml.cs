@@ -63,6 +63,11 @@ namespace TreciKol
             Gol g = new Gol();
             Igrac i = cmbIgrac.SelectedItem as Igrac;
             Ekipa ekipa = cmbTim.SelectedItem as Ekipa;
+            if (i == null || ekipa == null)
+            {
+                MessageBox.Show("Izaberite tim i igraca");
+                return;
+            }
 
             g.IDIgraca = i.ID;
             g.IDUtakmice = IDUtakmice;

@@ -58,13 +58,13 @@ namespace TreciKol
             // as "55'" after the 15 minute break is removed.
             double sekunde = trenutnoVreme.Subtract(pocetak).TotalMinutes; /*za postavljanje proteklog vremena u minutima*/
 
-            // Branch order matters: 45 to 60 exclusive is the break, 60 to 90 is shifted back by
+            // Branch order matters: 45 to 60 exclusive is the break, 60 to 105 is shifted back by
             // 15, and exactly 0 matches nothing and returns an empty string.
             if (sekunde < 0)
                 vrativreme = "mec nije poceo";
             else if (sekunde > 45 && sekunde < 60)
                 vrativreme = "poluvreme";
-            else if (sekunde >= 60 && sekunde <= 90)
+            else if (sekunde >= 60 && sekunde <= 105)
             {
                 sekunde -= 15;
                 vrativreme = ((int)sekunde).ToString() + "'";
@@ -72,7 +72,7 @@ namespace TreciKol
             else if (sekunde > 0 && sekunde <= 45)
                 vrativreme = ((int)sekunde).ToString() + "'";
 
-            else if (sekunde > 90)
+            else if (sekunde > 105)
                 vrativreme = "kraj";
 
 

@@ -26,6 +26,15 @@ namespace EnterpriseApplications.Tests
             Assert.Same(manji, glava.LevoDete.Vrednost);
             Assert.Same(veci, glava.DesnoDete.Vrednost);
             Assert.Same(jednak, glava.LevoDete.DesnoDete.Vrednost);
+
+            // char.CompareTo returns the difference of the codes, not just 1 or -1.
+            var slova = new BinarnoStablo<char>();
+            slova.dodajVrednost('m');
+            slova.dodajVrednost('a');
+            slova.dodajVrednost('z');
+            var prvoSlovo = (Cvor<char>)typeof(BinarnoStablo<char>).GetField("glava", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(slova);
+            Assert.Equal('a', prvoSlovo.LevoDete.Vrednost);
+            Assert.Equal('z', prvoSlovo.DesnoDete.Vrednost);
         }
     }
 }
