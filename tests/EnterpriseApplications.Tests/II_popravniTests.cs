@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using II_popravni;
 using Xunit;
@@ -71,18 +70,8 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(new[] { "Ana", "Boza", "Ceca", "Deki", "Eva" }, stablo.Obidji(1).Select(c => c.Vrednost.ImeIPrezime));
             Assert.Equal(new[] { "Eva", "Deki", "Ceca", "Boza", "Ana" }, stablo.Obidji(2).Select(c => c.Vrednost.ImeIPrezime));
 
-            TextWriter stariIzlaz = Console.Out;
-            var izlaz = new StringWriter();
-            Console.SetOut(izlaz);
-            try
-            {
-                stablo.StampajStablo(stablo.Obidji(1).First());
-            }
-            finally
-            {
-                Console.SetOut(stariIzlaz);
-            }
-            Assert.Equal(string.Concat(stablo.Obidji(0).Select(c => c.Vrednost + Environment.NewLine)), izlaz.ToString());
+            string ispis = Konzola.Ispis(() => stablo.StampajStablo(stablo.Obidji(1).First()));
+            Assert.Equal(string.Concat(stablo.Obidji(0).Select(c => c.Vrednost + "\n")), ispis);
         }
     }
 }

@@ -17,26 +17,47 @@ namespace EnterpriseApplications.Tests
         /// </summary>
         internal static string Pokreni(Type tipIzDela, out Exception kraj)
         {
-            TextWriter stariIzlaz = Console.Out;
             TextReader stariUlaz = Console.In;
-            var izlaz = new StringWriter();
-            Console.SetOut(izlaz);
             Console.SetIn(new StringReader(""));
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-            kraj = null;
+            Exception izuzetak = null;
             try
             {
-                MethodInfo main = tipIzDela.Assembly.EntryPoint;
-                main.Invoke(null, new object[] { new string[0] });
+                return Ispis(() =>
+                {
+                    try
+                    {
+                        MethodInfo main = tipIzDela.Assembly.EntryPoint;
+                        main.Invoke(null, new object[] { new string[0] });
+                    }
+                    catch (TargetInvocationException e)
+                    {
+                        izuzetak = e.InnerException;
+                    }
+                });
             }
-            catch (TargetInvocationException e)
+            finally
             {
-                kraj = e.InnerException;
+                Console.SetIn(stariUlaz);
+                kraj = izuzetak;
+            }
+        }
+
+        /// <summary>
+        /// Runs radnja with Console.Out captured and returns what it printed, with "\n" line ends.
+        /// </summary>
+        internal static string Ispis(Action radnja)
+        {
+            TextWriter stariIzlaz = Console.Out;
+            var izlaz = new StringWriter();
+            Console.SetOut(izlaz);
+            try
+            {
+                radnja();
             }
             finally
             {
                 Console.SetOut(stariIzlaz);
-                Console.SetIn(stariUlaz);
             }
             return izlaz.ToString().Replace("\r\n", "\n");
         }

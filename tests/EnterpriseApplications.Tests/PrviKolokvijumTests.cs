@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using PrviKolokvijum;
 using Xunit;
 
@@ -34,20 +33,13 @@ namespace EnterpriseApplications.Tests
         public void Provere_IspisujuIliBacajuGresku()
         {
             var aranzman = new Aranzman("Prag", "Beograd", false, 0, 0);
-            TextWriter stariIzlaz = Console.Out;
-            var izlaz = new StringWriter();
-            Console.SetOut(izlaz);
-            try
+            string ispis = Konzola.Ispis(() =>
             {
                 aranzman.dodajKarte(new List<Karta> { new AutobuskaKarta("B", "Nis", "Beograd", 1, 1) });
                 Assert.Equal("Aranzman:Prag-Beograd\n", aranzman.ToString());
                 aranzman.dodajKarte(new List<Karta> { new AutobuskaKarta("C", "Prag", "Nis", 1, 1) });
-            }
-            finally
-            {
-                Console.SetOut(stariIzlaz);
-            }
-            Assert.Equal("B-Nis->Beograd-Pocetna destinacija nije ista!\nC-Prag->Nis-Krajnja destinacija nije ista!\n", izlaz.ToString().Replace("\r\n", "\n"));
+            });
+            Assert.Equal("B-Nis->Beograd-Pocetna destinacija nije ista!\nC-Prag->Nis-Krajnja destinacija nije ista!\n", ispis);
 
             var putovanje = new Putovanje("Kragujevac", "Prag");
             var pocetak = Assert.Throws<GreskaPutovanja>(() => putovanje.dodajAranzmane(new List<Aranzman> { aranzman }));
