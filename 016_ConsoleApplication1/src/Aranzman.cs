@@ -11,7 +11,6 @@ namespace ConsoleApplication1
         private int brojNocenja;
         private double cenaNocenja;
         private double popust;
-        private double cenaAranzmana;
         protected List<Karta> listaKarata = new List<Karta>();
 
         public string Pocetnadestinacija
@@ -76,10 +75,6 @@ namespace ConsoleApplication1
         {
             get
             {
-                return cenaAranzmana;
-            }
-            set
-            {
                 // Each ticket matches at most one of the three types, so it is counted once. Other
                 // Karta subclasses add nothing.
                 double suma = 0;
@@ -93,7 +88,7 @@ namespace ConsoleApplication1
                     if (Av1 != null) suma = suma + Av1.dajCenuKarte();
                 }
                 // Nights times price per night plus the ticket sum, for example 3 * 20 + 30 = 90.
-                cenaAranzmana = brojNocenja*cenaNocenja + suma;
+                return brojNocenja*cenaNocenja + suma;
             }
 
         }

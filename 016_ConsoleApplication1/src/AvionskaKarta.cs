@@ -12,12 +12,13 @@ namespace ConsoleApplication1
         {
             this.prtljag = prtljag;
             this.lastMinute = last;
+            popust = (razdaljinaUKilometrima*cenaKartepoKilometru)/2;
         }
 
         public double Popust
         {
             get { return popust; }
-            set { popust = (razdaljinaUKilometrima*cenaKartepoKilometru)/2; }
+            set { popust = value; }
 
         }
 

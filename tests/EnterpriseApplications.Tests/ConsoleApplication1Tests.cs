@@ -22,16 +22,15 @@ namespace EnterpriseApplications.Tests
             var voz = new Voznakarta("V", "X", "Y", 0.5, 300);
 
             Assert.Equal(30, new AutobuskaKarta("B", "X", "Y", 0.2, 150).dajCenuKarte(), 6);
-            Assert.Equal(420, new AvionskaKarta("A", "X", "Y", 1, 320, true, true).dajCenuKarte(), 6);
+            Assert.Equal(260, new AvionskaKarta("A", "X", "Y", 1, 320, true, true).dajCenuKarte(), 6);
             Assert.Equal(22.1, new AvionskaKarta("A", "X", "Y", 0.05, 442, false, false).dajCenuKarte(), 6);
-            voz.Popust = 0;
             Assert.Equal(5, voz.Popust, 6);
             Assert.Equal(145, voz.dajCenuKarte(), 6);
             var jeftinVoz = new Voznakarta("V", "X", "Y", 0.2, 150);
-            jeftinVoz.Popust = 0;
             Assert.Equal(30, jeftinVoz.dajCenuKarte(), 6);
+            jeftinVoz.Popust = 10;
+            Assert.Equal(20, jeftinVoz.dajCenuKarte(), 6);
             var lastMinute = new AvionskaKarta("A", "X", "Y", 0.05, 442, false, true);
-            lastMinute.Popust = 0;
             Assert.Equal(11.05, lastMinute.dajCenuKarte(), 6);
         }
 
@@ -41,7 +40,6 @@ namespace EnterpriseApplications.Tests
             var aranzman = new Aranzman("Kragujevac", "Budimpesta", 3, 20, false);
             aranzman.dodajkartu(new List<Karta> { new AutobuskaKarta("B1", "Kragujevac", "Prag", 0.2, 150) });
             aranzman.dodajkartu(new List<Karta> { new AutobuskaKarta("B2", "Kragujevac", "Beograd", 0.2, 150), new AutobuskaKarta("B3", "Beograd", "Budimpesta", 1, 320) });
-            aranzman.CenaAranzmana = 0;
             Assert.Equal(410, aranzman.CenaAranzmana, 6);
             Assert.Equal("Aranzman: Kragujevac-Budimpesta B2 Kragujevac-Beograd B3 Beograd-Budimpesta", aranzman.ToString());
 

@@ -46,13 +46,12 @@ namespace prvi
                                 // skipped.
                                 aranzmani[1].dodajKarte(karte2);
                                 aranzmani[2].dodajKarte(karte3);
+                                Console.WriteLine("Dodao karte");
                         }
                         catch(GreskaAranzmana greska)
                         {
                                 Console.WriteLine(greska.ToString());
                         }
-                        // This prints whether or not an exception was caught above.
-                        Console.WriteLine("Dodao karte");
                         Console.ReadKey();
 
                         try
