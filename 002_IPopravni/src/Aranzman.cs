@@ -46,18 +46,18 @@ namespace IPopravni
         /// outer end points are compared, not the joins between tickets. Nothing is added if either
         /// check throws.
         /// </summary>
-        public void dodajKarte(List<Karta> x)
+        public void dodajKarte(List<Karta> listaKarata)
         {
-            if (pocetnaDestinacija != x.First().PocetnaDestinacija)
+            if (pocetnaDestinacija != listaKarata.First().PocetnaDestinacija)
             {
-                throw new GreskaAranzmana(x.First(), "Pocetne destinacije se ne poklapaju");
+                throw new GreskaAranzmana(listaKarata.First(), "Pocetne destinacije se ne poklapaju");
             }
-            if(krajnjaDestinacija!=x.Last().KrajnjaDestinacija)
+            if(krajnjaDestinacija!=listaKarata.Last().KrajnjaDestinacija)
             {
-                throw new GreskaAranzmana(x.Last(), "Krajnje destinacije se ne poklapaju");
+                throw new GreskaAranzmana(listaKarata.Last(), "Krajnje destinacije se ne poklapaju");
             }
 
-            foreach (Karta k in x)
+            foreach (Karta k in listaKarata)
             {
                 karte.Add(k);
             }
@@ -96,8 +96,7 @@ namespace IPopravni
             {
                 if (lastMinute == true)
                 {
-                    double cenaNocenja = this.cenaNocenja*0.30;
-                    popust= cenaNocenja;
+                    popust = this.cenaNocenja*0.30;
                 }
             }
         }
@@ -110,8 +109,7 @@ namespace IPopravni
             {
                 s2 += n.ToString();
             }
-            string s3 = s1 + " " + s2;
-            return s3;
+            return s1 + " " + s2;
 
         }
     }

@@ -39,8 +39,7 @@ namespace IPopravni
                 a.Add(a3);
 
                 p.dodajAranzmane(a);
-                var s = p.ToString();
-                Console.WriteLine(s);
+                Console.WriteLine(p.ToString());
             }
             catch(Exception ex)
             {

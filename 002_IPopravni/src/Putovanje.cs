@@ -25,14 +25,14 @@ namespace IPopravni
         /// This needs a non-empty list. The trip end is compared with the start point of the last
         /// package, not its end point. Nothing is added when a check throws.
         /// </summary>
-        public void dodajAranzmane(List<Aranzman> x)
+        public void dodajAranzmane(List<Aranzman> aranzmani)
         {
-            if (x.First().PocetnaDestinacija != pocetnaDestinacija)
-                throw new GreskaPutovanja(x.First(),"Pocetna destinacija se ne poklapa");
-            if (krajnjaDestinacija != x.Last().PocetnaDestinacija)
-                throw new GreskaPutovanja(x.Last(),"Krajnje destinacije se ne poklapaju");
+            if (aranzmani.First().PocetnaDestinacija != pocetnaDestinacija)
+                throw new GreskaPutovanja(aranzmani.First(),"Pocetna destinacija se ne poklapa");
+            if (krajnjaDestinacija != aranzmani.Last().PocetnaDestinacija)
+                throw new GreskaPutovanja(aranzmani.Last(),"Krajnje destinacije se ne poklapaju");
 
-            foreach (Aranzman n in x)
+            foreach (Aranzman n in aranzmani)
                 listaAranzmana.Add(n);
         }
 
@@ -76,8 +76,7 @@ namespace IPopravni
             {
                 s2 += a.ToString();
             }
-            string s3 = s1 + " " + s2;
-            return s3;
+            return s1 + " " + s2;
         }
     }
 }
