@@ -88,19 +88,19 @@ namespace II
         /// Visits right, node, then left, and yields the values the predicate holds for. Given the
         /// insertion rule, that means ascending order.
         /// </summary>
-        public IEnumerable<T> vratiEnumeratorPremaSelekciji(Selektuj<T> t,Cvor<T> glava)
+        public IEnumerable<T> vratiEnumeratorPremaSelekciji(Selektuj<T> selektuj,Cvor<T> glava)
         {
             if (glava == null) yield break;
 
-            foreach (T item in vratiEnumeratorPremaSelekciji(t, glava.Desni))
+            foreach (T item in vratiEnumeratorPremaSelekciji(selektuj, glava.Desni))
             {
                 yield return item;
             }
-            if (t(glava.Vrednost))
+            if (selektuj(glava.Vrednost))
             {
                 yield return glava.Vrednost;
             }
-            foreach (T item in vratiEnumeratorPremaSelekciji(t, glava.Levi))
+            foreach (T item in vratiEnumeratorPremaSelekciji(selektuj, glava.Levi))
             {
                 yield return item;
             }

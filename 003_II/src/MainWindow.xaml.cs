@@ -10,7 +10,6 @@ namespace II
     public partial class MainWindow : Window
     {
         BinarnoStablo<Student> stablo;
-        Student s;
         public MainWindow()
         {
             InitializeComponent();
@@ -20,13 +19,13 @@ namespace II
             cmbOpcije.SelectedIndex = 0;
         }
 
-        private void button1_Click(object sender, RoutedEventArgs e)
+        private void btnDodaj_Click(object sender, RoutedEventArgs e)
         {
             string imeIprezime=txtIme.Text;
             int indeks;
             int godinaUpisa;
             DateTime datumRodjenja;
-            double borjPoena;
+            double brojPoena;
             try
             {
                 // Convert.ToInt16 accepts only -32768 to 32767. Larger input throws
@@ -37,15 +36,15 @@ namespace II
                 // SelectedDate is nullable. Converting a null with Convert.ToDateTime gives
                 // DateTime.MinValue, so an unpicked date is stored as that value.
                 datumRodjenja = Convert.ToDateTime(dpDatum.SelectedDate);
-                borjPoena = Convert.ToDouble(txtPoeni.Text);
+                brojPoena = Convert.ToDouble(txtPoeni.Text);
             }
             catch (Exception)
             {
                 MessageBox.Show("Nepravilan unos");
                 return;
             }
-            s = new Student(indeks, godinaUpisa, imeIprezime, datumRodjenja);
-            s.BrojPoena = borjPoena;
+            Student s = new Student(indeks, godinaUpisa, imeIprezime, datumRodjenja);
+            s.BrojPoena = brojPoena;
             stablo.dodajVrednost(s);
             // The whole list is cleared and rebuilt in tree order, so a new entry shows up at its
             // place by points rather than at the end.
@@ -63,7 +62,6 @@ namespace II
 
         private void cmbOpcije_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            Student std;
             double max;
             try
             {
@@ -83,28 +81,26 @@ namespace II
             {
                 foreach (Student s in stablo.vratiEnumeratorPremaSelekciji(x=> { return x.BrojPoena > max / 2; }, stablo.Glava))
                 {
-                    std = s;
-                    lbUslovi.Items.Add(std.ToString());
+                    lbUslovi.Items.Add(s.ToString());
                 }
             }
             if (cmbOpcije.SelectedIndex == 1)
             {
                 foreach (Student s in stablo.vratiEnumeratorPremaSelekciji(x => { return x.BrojPoena < max / 2 && (x.DatumRodjenja.Year == 1991 || x.DatumRodjenja.Year == 1992); }, stablo.Glava))
                 {
-                    std = s;
-                    lbUslovi.Items.Add(std.ToString());
+                    lbUslovi.Items.Add(s.ToString());
                 }   
             }
         }
 
         private void btnPr_Click(object sender, RoutedEventArgs e)
         {
-            int indeks;
+            int rang;
             try
             {
                 // The rank is a zero-based position in the same order lbSve shows, so 0 is the
                 // first student listed.
-                indeks = Convert.ToInt16(txtRang.Text);
+                rang = Convert.ToInt16(txtRang.Text);
             }
             catch (Exception)
             {
@@ -113,7 +109,7 @@ namespace II
             }
             // The indexer returns default(T) for an out-of-range rank, which is null for Student,
             // and then the label is left empty.
-            lblPrikaz.Content = stablo[indeks]?.ToString();
+            lblPrikaz.Content = stablo[rang]?.ToString();
         }
         
     }
