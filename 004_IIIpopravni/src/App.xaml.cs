@@ -1,5 +1,5 @@
 using System.Windows;
-using RezultatiDataContext = Treci.FudbalDataContext;
+using Treci;
 
 namespace III_popravni
 {
@@ -7,7 +7,7 @@ namespace III_popravni
     {
         private void Application_Startup(object sender, StartupEventArgs e)
         {
-            new ZavrseneWindow(new RezultatiDataContext()).Show();
+            new ZavrseneWindow(new FudbalDataContext()).Show();
         }
     }
 }

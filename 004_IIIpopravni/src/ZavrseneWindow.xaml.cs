@@ -3,18 +3,17 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using Treci;
-using RezultatiDataContext = Treci.FudbalDataContext;
 
 namespace III_popravni
 {
     public partial class ZavrseneWindow : Window
     {
-        RezultatiDataContext dc;
+        FudbalDataContext dc;
         public ZavrseneWindow()
         {
             InitializeComponent();
         }
-        public ZavrseneWindow(RezultatiDataContext dc)
+        public ZavrseneWindow(FudbalDataContext dc)
         {
             InitializeComponent();
             this.dc = dc;
@@ -25,7 +24,7 @@ namespace III_popravni
         {
             // Read once so every match in the loop is timed against the same instant.
             DateTime trenutnoVreme = System.DateTime.Now;
-            var qupit = from u in dc.Utakmicas
+            var upit = from u in dc.Utakmicas
                         join ed in dc.Ekipas on u.IDEkipeDomacina equals ed.ID
                         join eg in dc.Ekipas on u.IDEkipeGosta equals eg.ID
                         select new
@@ -41,40 +40,38 @@ namespace III_popravni
                         };
             string status;
             double minut;
-            foreach(var x in qupit)
+            foreach(var utakmica in upit)
             {
-                if(x.minut < 0)
+                if(utakmica.minut < 0)
                 {
                     status = "Nije pocela";
                 }
-                else if(x.minut < 60 && x.minut > 45)
+                else if(utakmica.minut < 60 && utakmica.minut > 45)
                 {
                      status = "poluvreme";
                 }
-                else if (x.minut >= 60)
+                else if (utakmica.minut >= 60)
                 {
                     // 105 elapsed minutes is 90 played plus the break; exactly 105 still shows as
                     // playing.
-                    if (x.minut > 105)
+                    if (utakmica.minut > 105)
                         status = "Utakmica je zavrsena!";
                     else
                     {
                         // Subtracts the break, e.g. 75 elapsed minutes shows as minute 60.
-                        minut = x.minut -15;
+                        minut = utakmica.minut -15;
                         status = "Igra se " + minut + ". minut";
                     }
                 }
                 else
                 {
-                    minut = x.minut;
-                    status = "Igra se " + minut + ". minut";
+                    status = "Igra se " + utakmica.minut + ". minut";
                 }
                 // Only finished matches are listed, as anonymous objects holding the two team
                 // names.
                 if(status == "Utakmica je zavrsena!")
                 {
-                    var utakmica = new { domacin = x.Domacin, gost = x.Gost };
-                    lstvZavrsene.Items.Add(utakmica);
+                    lstvZavrsene.Items.Add(new { domacin = utakmica.Domacin, gost = utakmica.Gost });
                 }
             }
         }
