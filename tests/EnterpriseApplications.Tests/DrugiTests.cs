@@ -13,9 +13,9 @@ namespace EnterpriseApplications.Tests
         {
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             var datum = new DateTime(2001, 3, 5);
-            var prvi = new Student(12, 2020, "A B", datum) { BrojPoena1 = 87.5 };
-            var isti = new Student(12, 2020, "A B", datum) { BrojPoena1 = 87.5 };
-            var drugiPoeni = new Student(12, 2020, "A B", datum) { BrojPoena1 = 80 };
+            var prvi = new Student(12, 2020, "A B", datum) { BrojPoena = 87.5 };
+            var isti = new Student(12, 2020, "A B", datum) { BrojPoena = 87.5 };
+            var drugiPoeni = new Student(12, 2020, "A B", datum) { BrojPoena = 80 };
 
             Assert.Equal("A B: 5.3.2001, 12/2020, 87.5", prvi.ToString());
             Assert.Equal(prvi.ToString(), isti.ToString());
@@ -27,14 +27,14 @@ namespace EnterpriseApplications.Tests
         {
             var stablo = new BinarnoStablo<Student>();
             foreach (var (ime, poeni) in new[] { ("Ana", 12.0), ("Boza", 4.0), ("Ceca", 9.0), ("Deki", 9.0), ("Eva", 6.0) })
-                stablo.dodajVrednost(new Student(1, 2012, ime, new DateTime(1991, 1, 1)) { BrojPoena1 = poeni });
+                stablo.dodajVrednost(new Student(1, 2012, ime, new DateTime(1991, 1, 1)) { BrojPoena = poeni });
 
             var poRedu = new System.Collections.Generic.List<double>();
             for (int i = 0; i < 5; i++)
-                poRedu.Add(stablo[i].Vrednost.BrojPoena1);
+                poRedu.Add(stablo[i].Vrednost.BrojPoena);
             Assert.Equal(new[] { 4.0, 6.0, 9.0, 9.0, 12.0 }, poRedu);
             Assert.Null(stablo[5]);
-            Assert.Equal(poRedu, stablo.Select(s => s.BrojPoena1));
+            Assert.Equal(poRedu, stablo.Select(s => s.BrojPoena));
         }
 
         [Fact]
@@ -43,8 +43,8 @@ namespace EnterpriseApplications.Tests
             var vise = new drugi.Student(1, 2012, "Ana", new DateTime(1991, 1, 1), 12);
             var manje = new drugi.Student(2, 2012, "Boza", new DateTime(1991, 1, 1), 4);
 
-            Assert.True(new drugi.Cvor<drugi.Student>(vise).IEquatable(manje));
-            Assert.False(new drugi.Cvor<drugi.Student>(manje).IEquatable(vise));
+            Assert.True(new drugi.Cvor<drugi.Student>(vise).Veci(manje));
+            Assert.False(new drugi.Cvor<drugi.Student>(manje).Veci(vise));
         }
     }
 }

@@ -22,9 +22,9 @@ namespace Drugi
             }
         }
 
-        public Cvor(T vr)
+        public Cvor(T vrednost)
         {
-            this.Vrednost = vr;
+            this.Vrednost = vrednost;
         }
         public int CompareTo(T other)
         {
@@ -38,14 +38,13 @@ namespace Drugi
         public List<Cvor<T>> lista;
         public event Selektuj<T> dog;
         Cvor<T> glava;
-        Cvor<T> pom;
         public void dodajVrednost(T element)
         {
             if (glava == null)
                 glava = new Cvor<T>(element);
             else
             {
-                pom = glava;
+                Cvor<T> pom = glava;
                 Cvor<T> roditelj = null;
                 while (pom != null)
                 {

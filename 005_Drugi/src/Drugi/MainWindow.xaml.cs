@@ -13,7 +13,7 @@ namespace Drugi
     {
         BinarnoStablo<Student> stablo;
         /// <summary>
-        /// Holds the students shown in listBox1, in the same order.
+        /// Holds the students shown in lbStudenti, in the same order.
         /// </summary>
         List<Student> studenti;
         public MainWindow()
@@ -22,7 +22,7 @@ namespace Drugi
             this.stablo = new BinarnoStablo<Student>();
             this.studenti = new List<Student>();
         }
-        private void button1_Click(object sender, RoutedEventArgs e)
+        private void btnDodaj_Click(object sender, RoutedEventArgs e)
         {
             // Nothing is added and a message is shown unless all five fields are filled and index,
             // year and points are numbers.
@@ -36,7 +36,7 @@ namespace Drugi
                 double brojPoena = double.Parse(this.txtBrojPoena.Text);
 
                 Student s = new Student(indeks, godinaUpisa, ime, datumRodj);
-                s.BrojPoena1 = double.Parse(this.txtBrojPoena.Text);
+                s.BrojPoena = brojPoena;
 
                 // Duplicates are matched on ToString text, so the same index with different points
                 // is added again.
@@ -50,20 +50,20 @@ namespace Drugi
                 {
                     this.studenti.Add(s);
                     this.stablo.dodajVrednost(s);
-                    this.listBox1.Items.Add(s.ToString());
+                    this.lbStudenti.Items.Add(s.ToString());
                 }
             }
             else MessageBox.Show("Niste uneli neko polje. Molimo vas da popunite sva polja");
         }
-        private void button2_Click(object sender, RoutedEventArgs e)
+        private void btnPrikazi_Click(object sender, RoutedEventArgs e)
         {
             // The rank counts from zero in the tree's left-node-right order, lowest points first.
             int redniBroj;
             Cvor<Student> cvor = null;
-            if (int.TryParse(this.textBox6.Text, out redniBroj))
+            if (int.TryParse(this.txtRedniBroj.Text, out redniBroj))
                 cvor = this.stablo[redniBroj];
             if (cvor != null)
-                this.label9.Content = cvor.Vrednost.ToString();
+                this.lblStudent.Content = cvor.Vrednost.ToString();
             else MessageBox.Show("Nema studenta sa tim rednim brojem");
         }
     }

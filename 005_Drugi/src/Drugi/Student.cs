@@ -8,7 +8,7 @@ namespace Drugi
         private int godinaUpisa;
         private string imeIPrezime;
         private DateTime datumRodjenja;
-        private double BrojPoena;
+        private double brojPoena;
 
         protected int Indeks
         {
@@ -47,28 +47,28 @@ namespace Drugi
             }
         }
 
-        public double BrojPoena1
+        public double BrojPoena
         {
             get
             {
-                return BrojPoena;
+                return brojPoena;
             }
 
             set
             {
-                BrojPoena = value;
+                brojPoena = value;
             }
         }
 
         /// <summary>
-        /// Points are not set here and stay 0 until BrojPoena1 is assigned.
+        /// Points are not set here and stay 0 until BrojPoena is assigned.
         /// </summary>
-        public Student(int ind, int gu, string ip, DateTime dr)
+        public Student(int indeks, int godinaUpisa, string imeIPrezime, DateTime datumRodjenja)
         {
-            this.Indeks=ind;
-            this.godinaUpisa=gu;
-            this.imeIPrezime=ip;
-            this.datumRodjenja=dr;
+            this.Indeks=indeks;
+            this.godinaUpisa=godinaUpisa;
+            this.imeIPrezime=imeIPrezime;
+            this.datumRodjenja=datumRodjenja;
         }
         /// <summary>
         /// Example: "A B: 5.3.2001, 12/2020, 87.5". Day and month have no leading zeros, and points
@@ -77,17 +77,17 @@ namespace Drugi
         /// </summary>
         public override string ToString()
         {
-            return this.ImeIPrezime + ": "+this.DatumRodjenja.Day+"." + this.DatumRodjenja.Month + "."+this.DatumRodjenja.Year + ", " + this.Indeks + "/" + this.GodinaUpisa+", "+this.BrojPoena1;
+            return this.ImeIPrezime + ": "+this.DatumRodjenja.Day+"." + this.DatumRodjenja.Month + "."+this.DatumRodjenja.Year + ", " + this.Indeks + "/" + this.GodinaUpisa+", "+this.BrojPoena;
         }
         /// <summary>
         /// Equal points return 0, even for different students.
         /// </summary>
         public int CompareTo(Student other)
         {
-            if (this.BrojPoena1 > other.BrojPoena1)
+            if (this.BrojPoena > other.BrojPoena)
                 return 1;
             else
-                if(this.BrojPoena1==other.BrojPoena1)
+                if(this.BrojPoena==other.BrojPoena)
                     return 0;
                 else
                     return -1;

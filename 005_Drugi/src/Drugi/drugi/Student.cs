@@ -41,12 +41,12 @@ namespace drugi
 
         }
 
-        public Student(int indeks, int godinaUpisa, string imeIPrezime, DateTime dtr, double brojPoena)
+        public Student(int indeks, int godinaUpisa, string imeIPrezime, DateTime datumRodjenja, double brojPoena)
         {
             this.indeks = indeks;
             this.godinaUpisa = godinaUpisa;
             this.imeIPrezime = imeIPrezime;
-            this.datumRodjenja = dtr;
+            this.datumRodjenja = datumRodjenja;
             this.brojPoena = brojPoena;
         }
 
@@ -55,7 +55,7 @@ namespace drugi
         /// Returns true only when this student has strictly more points, so equal points give
         /// false. A null argument throws.
         /// </summary>
-        public bool IEquatable(Student st)
+        public bool Veci(Student st)
         {
             if (this.brojPoena > st.brojPoena)
                 return true;

@@ -6,6 +6,6 @@ namespace drugi
     /// </summary>
     interface IComparable<T>
     {
-        bool IEquatable(T t);
+        bool Veci(T t);
     }
 }

@@ -18,9 +18,9 @@ namespace drugi
             this.vrednost = vrednost;
         }
 
-        public bool IEquatable(T t)
+        public bool Veci(T t)
         {
-            return vrednost.IEquatable(t);
+            return vrednost.Veci(t);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace drugi
                 while(trenutni != null)
                 {
                     prethodni = trenutni;
-                    veci = cvor.IEquatable(trenutni.Vrednost);
+                    veci = cvor.Veci(trenutni.Vrednost);
                     trenutni = veci ? trenutni.levo : trenutni.desno;
                 }
                 if (veci)
