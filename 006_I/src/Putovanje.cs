@@ -41,13 +41,13 @@ namespace I
         {
             get
             {
-                double vredost = 0;
+                double popust = 0;
                 foreach(Aranzman a in aranzmani)
                 {
-                    vredost += a.Vrednost;
+                    popust += a.Vrednost;
 
                 }
-                return vredost;
+                return popust;
             }
         }
         /// <summary>
