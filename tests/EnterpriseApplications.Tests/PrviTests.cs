@@ -19,10 +19,10 @@ namespace EnterpriseApplications.Tests
         [Fact]
         public void Karte_CeneIPopusti()
         {
-            Assert.Equal(30, new AutobuskaKarta("B", "X", "Y", 150, 0.2).dajCenuKArte(), 6);
+            Assert.Equal(30, new AutobuskaKarta("B", "X", "Y", 150, 0.2).dajCenuKarte(), 6);
             Assert.Equal(210, new AvionskaKarta("A", "X", "Y", 320, 1, true, true).Popust, 6);
             Assert.Equal(0, new AvionskaKarta("A", "X", "Y", 320, 1, true, false).Popust);
-            Assert.Equal(320, new AvionskaKarta("A", "X", "Y", 320, 1, false, false).dajCenuKArte(), 6);
+            Assert.Equal(320, new AvionskaKarta("A", "X", "Y", 320, 1, false, false).dajCenuKarte(), 6);
             Assert.Equal(5.55, new VoznaKarta("V", "X", "Y", 470, 0.15).Popust, 6);
             Assert.Equal(0, new VoznaKarta("V", "X", "Y", 90, 0.15).Popust);
         }

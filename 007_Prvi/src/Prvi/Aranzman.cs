@@ -36,20 +36,20 @@ namespace Prvi
         /// <summary>
         /// The ticket list must not be empty, since First and Last throw on an empty list.
         /// </summary>
-        public void dodajKarte(List<Karta> lk)
+        public void dodajKarte(List<Karta> listaKarata)
         {
             // Only the ends are matched against the package, so tickets in between are not checked
             // for continuity.
-            if (pocetnaDestinacija != lk.First().PocetnaDestinacija)
+            if (pocetnaDestinacija != listaKarata.First().PocetnaDestinacija)
             {
-                throw new GreskaAranzmana(lk.First(), "Pocetna destinacija prve karte je razlicita od pocetne destinacije aranzmana!");
+                throw new GreskaAranzmana(listaKarata.First(), "Pocetna destinacija prve karte je razlicita od pocetne destinacije aranzmana!");
             }
-            if (krajnjaDestinacija != lk.Last().KrajnjaDestinacija)
+            if (krajnjaDestinacija != listaKarata.Last().KrajnjaDestinacija)
             {
-                throw new GreskaAranzmana(lk.Last(), "Krajnja destinacija poslednje karte je razlicita od krajnje destinacije aranzmana!");
+                throw new GreskaAranzmana(listaKarata.Last(), "Krajnja destinacija poslednje karte je razlicita od krajnje destinacije aranzmana!");
             }
             // The list is kept by reference and is not copied.
-            this.karte = lk;
+            this.karte = listaKarata;
         }
         /// <summary>
         /// Example: 3 nights at 20.0 plus tickets of 30 and 420 gives 510.
@@ -61,7 +61,7 @@ namespace Prvi
                 double suma = 0.0;
                 foreach (var k in karte)
                 {
-                    suma += k.dajCenuKArte();
+                    suma += k.dajCenuKarte();
                 }
                 return (this.cenaNocenja* this.brNocenja) + suma;
             }
@@ -102,12 +102,12 @@ namespace Prvi
 
         public override string ToString()
         {
-            string temp = "Aranzman: " + pocetnaDestinacija + " - " + krajnjaDestinacija +" \n ";
+            string ispis = "Aranzman: " + pocetnaDestinacija + " - " + krajnjaDestinacija +" \n ";
             foreach(var k in karte)
             {
-                temp += k.ToString() + " \n ";
+                ispis += k.ToString() + " \n ";
             }
-            return temp;
+            return ispis;
         }
 
     }

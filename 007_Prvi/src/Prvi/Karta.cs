@@ -29,7 +29,7 @@ namespace Prvi
             get { return this.krajnjaDestinacija; }
         }
 
-        public abstract double dajCenuKArte();
+        public abstract double dajCenuKarte();
 
         public override string ToString()
         {
@@ -44,7 +44,7 @@ namespace Prvi
         {
         }
 
-        public override double dajCenuKArte()
+        public override double dajCenuKarte()
         {
             return (this.razdaljinaUKilometrima * this.cenaKartePoKilometru);
         }
@@ -65,7 +65,7 @@ namespace Prvi
             this.lastMinute = lastMin;
         }
 
-        public override double dajCenuKArte()
+        public override double dajCenuKarte()
         {
             if(prtljag)
             {
@@ -85,7 +85,7 @@ namespace Prvi
                 if(lastMinute)
                 {
                     // Example: 442 km at 0.05 with baggage costs 122.1, so the discount is 61.05.
-                    return (this.dajCenuKArte() * 0.5);
+                    return (this.dajCenuKarte() * 0.5);
 
                 }
                 else
@@ -107,7 +107,7 @@ namespace Prvi
         {
         }
 
-        public override double dajCenuKArte()
+        public override double dajCenuKarte()
         {
             return (this.razdaljinaUKilometrima*this.cenaKartePoKilometru);
         }

@@ -21,20 +21,20 @@ namespace Prvi
         /// <summary>
         /// This method needs a non-empty list, because First and Last throw on an empty one.
         /// </summary>
-        public void dodajAranzmane(List<Aranzman> la)
+        public void dodajAranzmane(List<Aranzman> listaAranzmana)
         {
             // Only the ends of the chain are checked, so gaps between the packages are not caught.
-            if(pocetnaDestinacija != la.First().PocetnaDestinacija)
+            if(pocetnaDestinacija != listaAranzmana.First().PocetnaDestinacija)
             {
-                throw new GreskaPutovanja(la.First(), "Pocetna destinacija prve karte je razlicita od pocetne destinacije putovanja!");
+                throw new GreskaPutovanja(listaAranzmana.First(), "Pocetna destinacija prve karte je razlicita od pocetne destinacije putovanja!");
             }
-            if(pocetnaDestinacija != la.Last().KrajnjaDestinacija)
+            if(pocetnaDestinacija != listaAranzmana.Last().KrajnjaDestinacija)
             {
-                throw new GreskaPutovanja(la.Last(), "Krajnja destinacija poslednje karte je razlicita od krajnje destinacije putovanja!");
+                throw new GreskaPutovanja(listaAranzmana.Last(), "Krajnja destinacija poslednje karte je razlicita od krajnje destinacije putovanja!");
             }
             // The list is stored by reference, so later changes to the caller's list change the
             // totals.
-            this.aranzmani = la;
+            this.aranzmani = listaAranzmana;
         }
 
         /// <summary>
@@ -71,12 +71,12 @@ namespace Prvi
         /// </summary>
         public override string ToString()
         {
-            string temp = "Putovanje: " + pocetnaDestinacija + " -> "+ krajnjaDestinacija +" \n ";
+            string ispis = "Putovanje: " + pocetnaDestinacija + " -> "+ krajnjaDestinacija +" \n ";
             foreach(Aranzman a in aranzmani)
             {
-                temp += a.ToString() +" \n ";
+                ispis += a.ToString() +" \n ";
             }
-            return temp;
+            return ispis;
         }
 
     }
