@@ -5,22 +5,22 @@ namespace PrviKol
     public class GreskaAranzmana : Exception
     {
         protected Karta karta;
-        public GreskaAranzmana(Karta k, string s) : base(s)
+        public GreskaAranzmana(Karta karta, string poruka) : base(poruka)
         {
-            this.karta = k;
+            this.karta = karta;
         }
 
         //f-ja ispisa greske
         public override string ToString()
         {
-            string s;
+            string tip;
             //jednostavna detekcija tipa karte za ispis u konzoli
             if (karta is AutobuskaKarta)
-                s = "autobuska";
+                tip = "autobuska";
             else if (karta is VoznaKarta)
-                s = "vozna";
-            else s = "avionska";
-            return s + "-" + base.Message;
+                tip = "vozna";
+            else tip = "avionska";
+            return tip + "-" + base.Message;
         }
     }
 }

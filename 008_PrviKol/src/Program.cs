@@ -8,15 +8,15 @@ namespace PrviKol
     /// A trip is a chain of packages from pocetnaDestinacija to krajnjaDestinacija, and its
     /// discount is the sum of the package discounts.
     /// </summary>
-    public class Putovanje:PrviKol.IPopust
+    public class Putovanje:IPopust
     {
         private string pocetnaDestinacija;
         private string krajnjaDestinacija;
         protected List<Aranzman> listaAranzmana = new List<Aranzman>();
-        public Putovanje(string pd, string kd)
+        public Putovanje(string pocetnaDestinacija, string krajnjaDestinacija)
         {
-            pocetnaDestinacija = pd;
-            krajnjaDestinacija = kd;
+            this.pocetnaDestinacija = pocetnaDestinacija;
+            this.krajnjaDestinacija = krajnjaDestinacija;
 
         }
 
@@ -27,9 +27,9 @@ namespace PrviKol
             // the trip's start, since the last package brings the traveller back. The links
             // between neighbouring packages are not compared. An empty list makes First() throw
             // InvalidOperationException.
-            if (lista.First().PocetanaDestinacija != pocetnaDestinacija)
+            if (lista.First().PocetnaDestinacija != pocetnaDestinacija)
                 throw new GreskaPutovanja(lista.First(), "Ne poklapa se prvi");
-            if (lista.Last().Krajnjadestinacija != pocetnaDestinacija)
+            if (lista.Last().KrajnjaDestinacija != pocetnaDestinacija)
                 throw new GreskaPutovanja(lista.Last(), "Ne poklapa se poslednji");
                 // The list is stored by reference only after both checks pass, so a rejected list
                 // leaves any earlier list in place.
@@ -120,10 +120,10 @@ namespace PrviKol
         protected bool prtljag;
         protected bool lastMinute;
 
-        public AvionskaKarta(string id, string pocetnaDest, string krajnjaDest, double razdaljina, double cenaPoKM, bool prtaljag, bool lastMin)
+        public AvionskaKarta(string id, string pocetnaDest, string krajnjaDest, double razdaljina, double cenaPoKM, bool prtljag, bool lastMin)
             : base(id, pocetnaDest, krajnjaDest, razdaljina, cenaPoKM)
         {
-            this.prtljag = prtaljag;
+            this.prtljag = prtljag;
             this.lastMinute = lastMin;
         }
 
@@ -143,13 +143,13 @@ namespace PrviKol
         {
             get
             {
-                    double popust;
+                    double cena;
                     // The last-minute discount is half of the full ticket price including luggage.
                     // For example, 420 gives a discount of 210, and 442 * 0.05 = 22.1 gives 11.05.
                     // Without lastMinute the discount is 0.
-                    popust = dajCenuKarte();
+                    cena = dajCenuKarte();
                     if (lastMinute)
-                        return popust * 0.5;
+                        return cena * 0.5;
                     else return 0;
             }
         }
@@ -165,8 +165,7 @@ namespace PrviKol
         //cena je prosti proizvod razdaljine i cene po kilometru, bez popusta
         public override double dajCenuKarte()
         {
-            double cena = razdaljinaUKilometrima * cenaKartePoKilometru;
-            return cena;
+            return razdaljinaUKilometrima * cenaKartePoKilometru;
         }
     }
 
@@ -178,9 +177,9 @@ namespace PrviKol
         /// message.
         /// </summary>
         protected Aranzman aranzman;
-        public GreskaPutovanja(Aranzman a, string poruka) : base(poruka)
+        public GreskaPutovanja(Aranzman aranzman, string poruka) : base(poruka)
         {
-            this.aranzman = a;
+            this.aranzman = aranzman;
         }
 
         //override ispisa sa ispisom odredista date greske
@@ -193,8 +192,8 @@ namespace PrviKol
     public class Aranzman:IPopust
     {
         //podaci aranzmana
-        private string pocetanaDestinacija;
-        private string krajnjadestinacija;
+        private string pocetnaDestinacija;
+        private string krajnjaDestinacija;
         //da li je aranzman po poslednjem trenutku
         private bool lastMinute;
         //koliko noci se bravi u datoj destinaciji
@@ -204,19 +203,19 @@ namespace PrviKol
         //polje za dobijanje svih karata za aranzman povezli se od pocetne ka krajnjoj destinaciji
         protected List<Karta> listaKarata = new List<Karta>();
         //getteri za polja.
-        public string PocetanaDestinacija
+        public string PocetnaDestinacija
         {
-            get { return pocetanaDestinacija; }
+            get { return pocetnaDestinacija; }
         }
-        public string Krajnjadestinacija
+        public string KrajnjaDestinacija
         {
-            get { return krajnjadestinacija; }
+            get { return krajnjaDestinacija; }
         }
         //konstruktor aranzmana
-        public Aranzman(string pocetanaDestinacija, string krajnjaDest, int brojNocenja, double cenaNoc, bool lastMin)
+        public Aranzman(string pocetnaDestinacija, string krajnjaDest, int brojNocenja, double cenaNoc, bool lastMin)
         {
-            this.pocetanaDestinacija = pocetanaDestinacija;
-            this.krajnjadestinacija = krajnjaDest;
+            this.pocetnaDestinacija = pocetnaDestinacija;
+            this.krajnjaDestinacija = krajnjaDest;
             this.lastMinute = lastMin;
             this.brojNocenja = brojNocenja;
             this.cenaNocenja = cenaNoc;
@@ -228,9 +227,9 @@ namespace PrviKol
         {
             // As with packages, only the end points of the ticket chain are checked. An empty list
             // throws from First().
-            if (listaKarata.First().PocetnaDestinacija != pocetanaDestinacija)
+            if (listaKarata.First().PocetnaDestinacija != pocetnaDestinacija)
                 throw new GreskaAranzmana(listaKarata.First(),"pocetne destinacije se ne poklapaju");
-            if (listaKarata.Last().KrajnjaDestinacija != krajnjadestinacija)
+            if (listaKarata.Last().KrajnjaDestinacija != krajnjaDestinacija)
                 throw new GreskaAranzmana(listaKarata.Last(), "kranje destinacije se ne poklapaju");
                 this.listaKarata = listaKarata;
         }
@@ -275,7 +274,7 @@ namespace PrviKol
         public override string ToString()
         {
             string s = "";
-            s += "Aranzman:" + pocetanaDestinacija + "-" + krajnjadestinacija;
+            s += "Aranzman:" + pocetnaDestinacija + "-" + krajnjaDestinacija;
             foreach (Karta k in listaKarata)
                 s += '\n' + k.ToString();
             return s;
@@ -286,29 +285,29 @@ namespace PrviKol
     {
         static void Main(string[] args)
         {
-            Aranzman aranz = new Aranzman("Kragujevac", "Budimpesta", 3, 20, false);
-            List<Karta> lk = new List<Karta>();
+            Aranzman aranzman1 = new Aranzman("Kragujevac", "Budimpesta", 3, 20, false);
+            List<Karta> karte1 = new List<Karta>();
             Putovanje putovanje = new Putovanje("Kragujevac", "Prag");
-            List<Aranzman> la = new List<Aranzman>();
-            List<Karta> lk2 = new List<Karta>();
-            lk2.Add(new AvionskaKarta("AVION_201", "Budimpesta", "Prag", 442, 0.05, false, true));
-            lk.Add(new AutobuskaKarta("AUTOBUS_101", "Kragujevac", "Beograd", 150, 0.2));
-            lk.Add(new AvionskaKarta("AVION_102", "Beograd", "Budimpesta", 320, 1, true, true));
-            List<Karta> lk3 = new List<Karta>();
-            lk3.Add(new AvionskaKarta("AVION_301", "Prag", "Budimpesta", 442, 0.1, false, true));
-            lk3.Add(new VoznaKarta("Voz_301", "Budimpesta", "Kragujevac", 470, 0.15));
-            Aranzman mi = new Aranzman("Budimpesta", "Prag", 5, 20, true);
-            Aranzman mi2 = new Aranzman("Prag", "Kragujevac", 0, 0, true);
-            la.Add(aranz);
-            la.Add(mi);
-            la.Add(mi2);
+            List<Aranzman> listaAranzmana = new List<Aranzman>();
+            List<Karta> karte2 = new List<Karta>();
+            karte2.Add(new AvionskaKarta("AVION_201", "Budimpesta", "Prag", 442, 0.05, false, true));
+            karte1.Add(new AutobuskaKarta("AUTOBUS_101", "Kragujevac", "Beograd", 150, 0.2));
+            karte1.Add(new AvionskaKarta("AVION_102", "Beograd", "Budimpesta", 320, 1, true, true));
+            List<Karta> karte3 = new List<Karta>();
+            karte3.Add(new AvionskaKarta("AVION_301", "Prag", "Budimpesta", 442, 0.1, false, true));
+            karte3.Add(new VoznaKarta("Voz_301", "Budimpesta", "Kragujevac", 470, 0.15));
+            Aranzman aranzman2 = new Aranzman("Budimpesta", "Prag", 5, 20, true);
+            Aranzman aranzman3 = new Aranzman("Prag", "Kragujevac", 0, 0, true);
+            listaAranzmana.Add(aranzman1);
+            listaAranzmana.Add(aranzman2);
+            listaAranzmana.Add(aranzman3);
             try
             {
                 // If one dodajKarte call throws, the calls after it in this try block do not run,
                 // so those packages keep no tickets.
-                aranz.dodajKarte(lk);
-                mi.dodajKarte(lk2);
-                mi2.dodajKarte(lk3);
+                aranzman1.dodajKarte(karte1);
+                aranzman2.dodajKarte(karte2);
+                aranzman3.dodajKarte(karte3);
             }
             catch (GreskaAranzmana g)
             {
@@ -318,7 +317,7 @@ namespace PrviKol
             {
                 // Prices are still printed after a caught GreskaPutovanja, using whatever
                 // listaAranzmana holds at that point.
-                putovanje.dodajAranzmane(la);
+                putovanje.dodajAranzmane(listaAranzmana);
             }
             catch(GreskaPutovanja g)
             {
@@ -336,8 +335,7 @@ namespace PrviKol
         }
         public override double dajCenuKarte()
         {
-            double cena = razdaljinaUKilometrima * cenaKartePoKilometru;
-            return cena;
+            return razdaljinaUKilometrima * cenaKartePoKilometru;
         }
         public double Popust
         {
@@ -346,11 +344,7 @@ namespace PrviKol
                 // The discount grows with the price per km and with the distance above 100 km. For
                 // example, Voz_301 gives 0.15 * (470 - 100) * 0.1 = 5.55. It turns negative
                 // below 100 km.
-                double c = cenaKartePoKilometru;
-                double razdaljina = razdaljinaUKilometrima;
-                razdaljina -= 100;
-                c *= razdaljina;
-                return c * 0.1;
+                return cenaKartePoKilometru * (razdaljinaUKilometrima - 100) * 0.1;
             }
         }
     }
