@@ -24,13 +24,13 @@ namespace prviPopravni
             get { return krajnjaDestinacija; }
         }
 
-        public Aranzman(string poc, string kraj, int brn, double cena, bool lm)
+        public Aranzman(string poc, string kraj, int brojNocenja, double cenaNocenja, bool lastMinute)
         {
             pocetnaDestinacija = poc;
             krajnjaDestinacija = kraj;
-            lastMinute = lm;
-            brojNocenja = brn;
-            cenaNocenja = cena;
+            this.lastMinute = lastMinute;
+            this.brojNocenja = brojNocenja;
+            this.cenaNocenja = cenaNocenja;
 
         }
         /// <summary>
@@ -38,12 +38,12 @@ namespace prviPopravni
         /// ticket's start and the last ticket's end are compared, so gaps between tickets pass. The
         /// list is kept by reference, not copied.
         /// </summary>
-        public void DodajKartu(List<Karta> karta)
+        public void DodajKartu(List<Karta> listaKarata)
         {
-            if (karta[0].PocetnaDestinacija != pocetnaDestinacija) throw new GreskaAranzmana(karta[0],"Pocetne destinacije se ne slazu");
-            if (karta[karta.Count-1].KrajnjaDestinacija != krajnjaDestinacija) throw new GreskaAranzmana(karta[karta.Count-1], "Krajnje destinacije se ne slazu");
+            if (listaKarata[0].PocetnaDestinacija != pocetnaDestinacija) throw new GreskaAranzmana(listaKarata[0],"Pocetne destinacije se ne slazu");
+            if (listaKarata[listaKarata.Count-1].KrajnjaDestinacija != krajnjaDestinacija) throw new GreskaAranzmana(listaKarata[listaKarata.Count-1], "Krajnje destinacije se ne slazu");
 
-            karte = karta;
+            karte = listaKarata;
         }
 
         /// <summary>

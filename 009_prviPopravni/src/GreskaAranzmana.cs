@@ -5,7 +5,7 @@ namespace prviPopravni
     public class GreskaAranzmana : Exception
     {
         protected Karta karta;
-        public GreskaAranzmana(Karta k, string poruka) : base(poruka) { karta = k; }
+        public GreskaAranzmana(Karta karta, string poruka) : base(poruka) { this.karta = karta; }
 
         /// <summary>
         /// Type tests go from most specific; any ticket that is neither plane nor train is labelled

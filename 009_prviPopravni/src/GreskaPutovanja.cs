@@ -8,7 +8,7 @@ namespace prviPopravni
     public class GreskaPutovanja : Exception
     {
         protected Aranzman aranzman;
-        public GreskaPutovanja(Aranzman a, string poruka) : base(poruka) { aranzman = a; }
+        public GreskaPutovanja(Aranzman aranzman, string poruka) : base(poruka) { this.aranzman = aranzman; }
 
         public override string Message
         {

@@ -8,7 +8,7 @@ namespace prviPopravni
     {
         protected string id;
         protected string pocetnaDestinacija;
-        protected string krajnjaDestinacije;
+        protected string krajnjaDestinacija;
         protected double razdaljinaUKilometrima;
         protected double cenaKartePoKilometru;
         public string PocetnaDestinacija
@@ -21,7 +21,7 @@ namespace prviPopravni
         /// </summary>
         public string KrajnjaDestinacija
         {
-            get { return krajnjaDestinacije; }
+            get { return krajnjaDestinacija; }
         }
         public abstract double dajCenuKarte();
 
@@ -29,7 +29,7 @@ namespace prviPopravni
         {
             this.id = id;
             pocetnaDestinacija = poc;
-            krajnjaDestinacije = kraj;
+            krajnjaDestinacija = kraj;
             razdaljinaUKilometrima = raz;
             cenaKartePoKilometru = cena;
         }

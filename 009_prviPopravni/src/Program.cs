@@ -15,7 +15,7 @@ namespace prviPopravni
             List<Aranzman> aranzmani = new List<Aranzman>();
 
             //IMPLICITNA KONVERZIJA
-            Aranzman kraljevoBudimpesta = new Aranzman("Kragujevac", "Budimpesta", 3, 20, false);
+            Aranzman kragujevacBudimpesta = new Aranzman("Kragujevac", "Budimpesta", 3, 20, false);
             List<Karta> listaKarata1 = new List<Karta>();
             listaKarata1.Add(new AutobuskaKarta("AUTOBUS_101", "Kragujevac", "Beograd", 150, 0.2));
             listaKarata1.Add(new AvionskaKarta("AVION_102", "Beograd", "Budimpesta", 320, 1, true, true));
@@ -24,7 +24,7 @@ namespace prviPopravni
             List<Karta> listaKarata2 = new List<Karta>();
             listaKarata2.Add(new AvionskaKarta("AVION_201", "Budimpesta", "Prag", 442, 0.05, false, true));
 
-            Aranzman pragKraljevo = new Aranzman("Prag", "Kragujevac", 0, 0, true);
+            Aranzman pragKragujevac = new Aranzman("Prag", "Kragujevac", 0, 0, true);
             List<Karta> listaKarata3 = new List<Karta>();
             listaKarata3.Add(new AvionskaKarta("AVION_301", "Prag", "Budimpesta", 442, 0.1, false, true));
             listaKarata3.Add(new VoznaKarta("Voz_301", "Budimpesta", "Kragujevac", 470, 0.15));
@@ -33,13 +33,13 @@ namespace prviPopravni
             try
             {
 
-                kraljevoBudimpesta.DodajKartu(listaKarata1);
+                kragujevacBudimpesta.DodajKartu(listaKarata1);
                 budimpestaPrag.DodajKartu(listaKarata2);
-                pragKraljevo.DodajKartu(listaKarata3);
+                pragKragujevac.DodajKartu(listaKarata3);
 
-                aranzmani.Add(kraljevoBudimpesta);
+                aranzmani.Add(kragujevacBudimpesta);
                 aranzmani.Add(budimpestaPrag);
-                aranzmani.Add(pragKraljevo);
+                aranzmani.Add(pragKragujevac);
                 
                 // Packages must get their tickets before this call, because price, discount and
                 // ToString all iterate each package's tickets.

@@ -24,12 +24,12 @@ namespace prviPopravni
         /// that same start. The middle packages are not checked, and an empty list throws before
         /// either check.
         /// </summary>
-        public void dodajAranzman(List<Aranzman> a)
+        public void dodajAranzman(List<Aranzman> listaAranzmana)
         {
-            if (a[0].PocetnaDestinacija != pocetnaDestinacija) throw new GreskaPutovanja(a[0],"pocetna destinacija aranzmana i pocetna destinacija putovanja se ne slazu!");
-            if (a[a.Count - 1].KrajnjaDestinacija != pocetnaDestinacija) throw new GreskaPutovanja(a[a.Count -1],"krajnja destinacija aranzmana i pocetna destinacija putovanja se ne slazu!");
+            if (listaAranzmana[0].PocetnaDestinacija != pocetnaDestinacija) throw new GreskaPutovanja(listaAranzmana[0],"pocetna destinacija aranzmana i pocetna destinacija putovanja se ne slazu!");
+            if (listaAranzmana[listaAranzmana.Count - 1].KrajnjaDestinacija != pocetnaDestinacija) throw new GreskaPutovanja(listaAranzmana[listaAranzmana.Count -1],"krajnja destinacija aranzmana i pocetna destinacija putovanja se ne slazu!");
             
-            aranzmani = a;
+            aranzmani = listaAranzmana;
         }
         /// <summary>
         /// This needs dodajAranzman to have succeeded first, because the package list is null until
