@@ -62,13 +62,13 @@ namespace BradaLix
             }
             return lista;
         }
-        public delegate bool Uslov(T vrednos);
+        public delegate bool Uslov(T vrednost);
 
         /// <summary>
         /// The filter runs lazily over lista, so another traversal during enumeration clears the
         /// list being iterated.
         /// </summary>
-        public IEnumerable<T> VratiEnumeratoPremaSelekciji(Uslov uslov)
+        public IEnumerable<T> VratiEnumeratorPremaSelekciji(Uslov uslov)
         {
             Cvor<T> cvor = glava;
             lista.Clear();

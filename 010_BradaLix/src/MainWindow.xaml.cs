@@ -27,7 +27,7 @@ namespace BradaLix
         public MainWindow()
         {
             InitializeComponent();
-            textBox1.Text = "15";
+            txtMax.Text = "15";
         }
 
         private void dodajbt_Click(object sender, RoutedEventArgs e)
@@ -41,29 +41,27 @@ namespace BradaLix
             }
         }
 
-        private void comboBox1_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        private void cmbKriterijum_SelectionChanged(object sender, SelectionChangedEventArgs e)
         { 
             listadesno.Clear();
-            if(comboBox1.SelectedIndex==1)
+            if(cmbKriterijum.SelectedIndex==1)
             {
                 // Half of the Max box, read as a double like the points, so Max 15 gives 7.5.
-                foreach(Student stod in binarnostablo.VratiEnumeratoPremaSelekciji(x=>x.BrojPoena>double.Parse(textBox1.Text)/2))
+                foreach(Student student in binarnostablo.VratiEnumeratorPremaSelekciji(x=>x.BrojPoena>double.Parse(txtMax.Text)/2))
                 {
-                   Student w = stod;
-                   listadesno.Add(w);
+                   listadesno.Add(student);
                 }
-                osvezi1();
+                osveziDesno();
             }
-            if(comboBox1.SelectedIndex == 2)
+            if(cmbKriterijum.SelectedIndex == 2)
             {
                  // Same threshold as above; only the birth year is checked, so any date in
                  // 1991 or 1992 passes.
-                 foreach(Student stod in binarnostablo.VratiEnumeratoPremaSelekciji(x => x.BrojPoena < double.Parse(textBox1.Text) / 2 && ( x.Datumrodjenja.Year==1991 || x.Datumrodjenja.Year==1992)))
+                 foreach(Student student in binarnostablo.VratiEnumeratorPremaSelekciji(x => x.BrojPoena < double.Parse(txtMax.Text) / 2 && ( x.DatumRodjenja.Year==1991 || x.DatumRodjenja.Year==1992)))
                 {
-                    Student w = stod;
-                    listadesno.Add(w);
+                    listadesno.Add(student);
                 }
-                osvezi1();
+                osveziDesno();
             }
 
         }
@@ -71,52 +69,47 @@ namespace BradaLix
         {
             listabox.Items.Clear();
             listalevo.Clear();
-            foreach (Student stod in binarnostablo.VratiEnumeratoPremaSelekciji(x=>true))
+            foreach (Student student in binarnostablo.VratiEnumeratorPremaSelekciji(x=>true))
             {
                 // The walk yields each student once, so every one is listed, ties included.
-                listabox.Items.Add(stod.toString());
-                listalevo.Add(stod);
-                if(max<stod.BrojPoena)
+                listabox.Items.Add(student.toString());
+                listalevo.Add(student);
+                if(max<student.BrojPoena)
                 {
-                    max = stod.BrojPoena;
+                    max = student.BrojPoena;
                 }
             }
             // Writing max back here is what the filters later read through double.Parse.
-            textBox1.Text = "" + max;
+            txtMax.Text = "" + max;
         }
-        private void osvezi1()
+        private void osveziDesno()
         {
-            // Reverses listadesno in place, so the positions used by button1_Click count from the
+            // Reverses listadesno in place, so the positions used by btnPrikazi_Click count from the
             // end of the tree walk.
             listadesno.Reverse();
             listaboxdesno.Items.Clear();
-            foreach (Student stud in listadesno)
+            foreach (Student student in listadesno)
             {
-                listaboxdesno.Items.Add(stud.toString());
+                listaboxdesno.Items.Add(student.toString());
             }
         }
 
-        private void button1_Click(object sender, RoutedEventArgs e)
+        private void btnPrikazi_Click(object sender, RoutedEventArgs e)
         {
-            if(int.TryParse(textBox2.Text, out _))
+            if(int.TryParse(txtRedniBroj.Text, out _))
             {
                 int j = 0;
-                foreach (Student stod in listadesno)
+                foreach (Student student in listadesno)
                 {
-                    // Positions start at 0; a number past the end leaves label7 unchanged.
-                    if (j==int.Parse(textBox2.Text))
+                    // Positions start at 0; a number past the end leaves lblPrikaz unchanged.
+                    if (j==int.Parse(txtRedniBroj.Text))
                     {
-                        label7.Content = stod.toString();
+                        lblPrikaz.Content = student.toString();
                         break;
                     }
                     j++;
                 }
             }
-        }
-
-        private void textBox2_PreviewStylusInAirMove(object sender, StylusEventArgs e)
-        {
-
         }
     }
 }

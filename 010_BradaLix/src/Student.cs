@@ -31,7 +31,7 @@ namespace BradaLix
 
         }
 
-        public string ImeiPrezime
+        public string ImeIPrezime
         {
             get
             {
@@ -40,7 +40,7 @@ namespace BradaLix
 
         }
 
-        public DateTime Datumrodjenja
+        public DateTime DatumRodjenja
         {
             get
             {
@@ -74,7 +74,7 @@ namespace BradaLix
         public string toString()
         {
           // Date is printed as day.month.year without padding, e.g. 5.3.1992.
-          return ImeiPrezime + ", "+Datumrodjenja.Day+"."+Datumrodjenja.Month+"."+Datumrodjenja.Year+ ","+ Indeks+"/"+GodinaUpisa+",broj poena:"+BrojPoena;
+          return ImeIPrezime + ", "+DatumRodjenja.Day+"."+DatumRodjenja.Month+"."+DatumRodjenja.Year+ ","+ Indeks+"/"+GodinaUpisa+",broj poena:"+BrojPoena;
         }
 
         public int CompareTo(Student other)

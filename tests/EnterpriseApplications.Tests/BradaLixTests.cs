@@ -23,11 +23,11 @@ namespace EnterpriseApplications.Tests
         {
             var stablo = Stablo();
 
-            Assert.Equal(new[] { "Ceca", "Ana", "Deki", "Boza" }, stablo.VratiEnumeratoPremaSelekciji(x => true).Select(s => s.ImeiPrezime));
-            List<Student> desno = stablo.VratiEnumeratoPremaSelekciji(x => x.BrojPoena > double.Parse("15") / 2).ToList();
+            Assert.Equal(new[] { "Ceca", "Ana", "Deki", "Boza" }, stablo.VratiEnumeratorPremaSelekciji(x => true).Select(s => s.ImeIPrezime));
+            List<Student> desno = stablo.VratiEnumeratorPremaSelekciji(x => x.BrojPoena > double.Parse("15") / 2).ToList();
             desno.Reverse();
-            Assert.Equal(new[] { "Deki", "Ana", "Ceca" }, desno.Select(s => s.ImeiPrezime));
-            Assert.Equal(new[] { "Boza" }, stablo.VratiEnumeratoPremaSelekciji(x => x.BrojPoena < double.Parse("15") / 2 && (x.Datumrodjenja.Year == 1991 || x.Datumrodjenja.Year == 1992)).Select(s => s.ImeiPrezime));
+            Assert.Equal(new[] { "Deki", "Ana", "Ceca" }, desno.Select(s => s.ImeIPrezime));
+            Assert.Equal(new[] { "Boza" }, stablo.VratiEnumeratorPremaSelekciji(x => x.BrojPoena < double.Parse("15") / 2 && (x.DatumRodjenja.Year == 1991 || x.DatumRodjenja.Year == 1992)).Select(s => s.ImeIPrezime));
         }
 
         [Fact]
@@ -35,7 +35,7 @@ namespace EnterpriseApplications.Tests
         {
             var stablo = Stablo();
 
-            Assert.Equal("Ana", stablo[99].ImeiPrezime);
+            Assert.Equal("Ana", stablo[99].ImeIPrezime);
         }
     }
 }
