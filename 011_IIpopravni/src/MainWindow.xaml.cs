@@ -17,9 +17,9 @@ namespace IIpopravni
         public MainWindow()
         {
             InitializeComponent();
-            comboBox1.Items.Add("Svi studenti koji imaju makar pola poena u odnosu na maksimalan broj poena u rastucem poretku");
-            comboBox1.Items.Add("Svi studenti koji imaju makar pola poena u odnosu na maksimalan broj poena i rodjeni su u 1991 ili 1992 godine u nerastucem poretku");
-            comboBox1.SelectedIndex = 0;
+            cmbUpit.Items.Add("Svi studenti koji imaju makar pola poena u odnosu na maksimalan broj poena u rastucem poretku");
+            cmbUpit.Items.Add("Svi studenti koji imaju makar pola poena u odnosu na maksimalan broj poena i rodjeni su u 1991 ili 1992 godine u nerastucem poretku");
+            cmbUpit.SelectedIndex = 0;
 
         }
 
@@ -59,13 +59,13 @@ namespace IIpopravni
             // the list holds the whole tree in ascending order of points.
             IEnumerable<Student> lista = stablo.VratiEnumeratorPremaSelekciji(x => x.Equals(x));
         
-            foreach (Student s2 in lista)
+            foreach (Student s in lista)
             {
-                lbPuni.Items.Add(s2);
+                lbPuni.Items.Add(s);
             }
         }
 
-        private void button2_Click(object sender, RoutedEventArgs e)
+        private void btnPrikazi_Click(object sender, RoutedEventArgs e)
         {
             // Both queries compare with half of the highest points that nadjiMax wrote.
             double max;
@@ -74,15 +74,15 @@ namespace IIpopravni
                 MessageBox.Show("los unos");
                 return;
             }
-            listView1.Items.Clear();
+            lvUpit.Items.Clear();
             IEnumerable<Student> lista;
-            if (comboBox1.SelectedIndex == 0)
+            if (cmbUpit.SelectedIndex == 0)
                 lista = stablo.VratiEnumeratorPremaSelekciji(x => x.BrojPoena >= max / 2);
             else
                 lista = stablo.VratiEnumeratorPremaSelekciji(x => x.BrojPoena >= max / 2 && (x.DatumRodjenja.Year == 1991 || x.DatumRodjenja.Year == 1992)).Reverse();
             foreach (Student s in lista)
             {
-                listView1.Items.Add(s);
+                lvUpit.Items.Add(s);
             }
         }
     }

@@ -33,11 +33,11 @@ namespace IIpopravni
           get { return desnoDete; }
           internal set { desnoDete = value; }
         }
-        public Cvor(Cvor<T> levo,Cvor<T> desno, T t)
+        public Cvor(Cvor<T> levo,Cvor<T> desno, T vrednost)
         {
             levoDete = levo;
             desnoDete = desno;
-            vrednost = t;
+            this.vrednost = vrednost;
         }
     }
 
@@ -53,14 +53,14 @@ namespace IIpopravni
         public List<string> lista = new List<string>();
  
         /// <summary>
-        /// Adds the value of t as a new leaf, never t itself.
+        /// Adds the value of cvor as a new leaf, never cvor itself.
         /// </summary>
-        public void dodajVrednost(Cvor<T> t)
+        public void dodajVrednost(Cvor<T> cvor)
         {
         
             if (glava == null)
             {
-                glava = new Cvor<T>(null,null, t.Vrednost);
+                glava = new Cvor<T>(null,null, cvor.Vrednost);
             }
             else
             {
@@ -69,24 +69,23 @@ namespace IIpopravni
                 {
                     // Only a node that compares greater sends the value left, so equal points
                     // (CompareTo 0) go right and duplicates are kept.
-                    if (c.Vrednost.CompareTo(t.Vrednost) == 1)
+                    if (c.Vrednost.CompareTo(cvor.Vrednost) == 1)
                     {
-                        if (c.LevoDete == null) { c.LevoDete = new Cvor<T>(null, null, t.Vrednost); return; }
+                        if (c.LevoDete == null) { c.LevoDete = new Cvor<T>(null, null, cvor.Vrednost); return; }
                         c= c.LevoDete;
                        
                     }
                     else
                     {
-                        if (c.DesnoDete == null) { c.DesnoDete = new Cvor<T>(null, null, t.Vrednost); return; }
+                        if (c.DesnoDete == null) { c.DesnoDete = new Cvor<T>(null, null, cvor.Vrednost); return; }
                         c= c.DesnoDete;
                     }
                    
                 }
             }
         }
-        public void stampaj(Cvor<T> t)
+        public void stampaj(Cvor<T> c)
         {
-            Cvor<T> c = t;
             if (c!=null)
             {
                 if (c.LevoDete != null) stampaj(c.LevoDete);
@@ -97,9 +96,9 @@ namespace IIpopravni
         /// <summary>
         /// Prolazi kroz celo stablo i vraca sve vrednosti koji se poklapaju sa selektorom
         /// </summary>
-        /// <param name="t"></param>
+        /// <param name="selektuj"></param>
         /// <returns></returns>
-        public IEnumerable<T> VratiEnumeratorPremaSelekciji(Selektuj<T> t)
+        public IEnumerable<T> VratiEnumeratorPremaSelekciji(Selektuj<T> selektuj)
         {
             
             // In-order walk: push the left spine, pop the smallest pending node, then go into its
@@ -115,7 +114,7 @@ namespace IIpopravni
                     c = c.LevoDete;
                 }
                 c = stek.Pop();
-                if (t(c.Vrednost))
+                if (selektuj(c.Vrednost))
                 {
                     yield return c.Vrednost; // kada se pozove citanje nove vrednosti, on krece odavde
                 }
