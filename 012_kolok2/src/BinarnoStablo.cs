@@ -20,8 +20,8 @@ namespace kolok2
                 glava = new Cvor<T>(vrednost);
                 return;
             }
-            pomd = glava.dc;
-            poml = glava.lc;
+            pomd = glava.desnoDete;
+            poml = glava.levoDete;
             // A root holding a null value is replaced by a new node with the incoming value.
             if (glava.Vrednost == null)
             {

@@ -1,13 +1,13 @@
 namespace kolok2
 {
     /// <summary>
-    /// A tree node whose value is fixed at construction. The child links lc and dc are public and
+    /// A tree node whose value is fixed at construction. The child links levoDete and desnoDete are public and
     /// set directly.
     /// </summary>
     public class Cvor<T>
     {
         private T vrednost;
-        public Cvor<T> lc, dc;
+        public Cvor<T> levoDete, desnoDete;
 
         public T Vrednost
         {

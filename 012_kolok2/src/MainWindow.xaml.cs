@@ -24,13 +24,13 @@ namespace kolok2
 
             // Every field is required, index, year and points as numbers. The date picker's Text is
             // empty until a date is chosen.
-            if(txtImePrezime.Text!= "" && int.TryParse(txtIndex.Text, out _) && int.TryParse(txtGodinaUpisa.Text, out _) && datePicker1.Text!="" && double.TryParse(txtBrojPoena.Text, out _))
+            if(txtImePrezime.Text!= "" && int.TryParse(txtIndex.Text, out _) && int.TryParse(txtGodinaUpisa.Text, out _) && dpDatumRodjenja.Text!="" && double.TryParse(txtBrojPoena.Text, out _))
             {
                 String imePrezime= txtImePrezime.Text;
                 // Parse uses the current culture, as the checks above do.
                 Int32 index= int.Parse(txtIndex.Text);
                 Int32 godinaUpisa= int.Parse(txtGodinaUpisa.Text); 
-                DateTime datum= DateTime.Parse(datePicker1.Text);
+                DateTime datum= DateTime.Parse(dpDatumRodjenja.Text);
                 Double brojPoena= double.Parse(txtBrojPoena.Text);
 
                 Student student = new Student(index, godinaUpisa, imePrezime, datum, brojPoena);
@@ -63,7 +63,7 @@ namespace kolok2
         }
 
         /// <summary>
-        /// Fills lbSortiranje by the criterion chosen in comboBox1.
+        /// Fills lbSortiranje by the criterion chosen in cmbKriterijum.
         /// </summary>
         private void prikaziKriterijum()
         {
@@ -71,28 +71,28 @@ namespace kolok2
             double max;
             if (lista == null || !double.TryParse(txtMaxPoena.Text, out max))
                 return;
-            if(comboBox1.SelectedIndex==0)
+            if(cmbKriterijum.SelectedIndex==0)
             {
                 // The threshold is half the maximum, compared strictly. With a maximum of 100,
                 // only scores above 50 show here. A score of exactly 50 appears in neither list.
-                var lista1 = from p in lista where p.BrojPoena > max/2 orderby p.BrojPoena descending select p.ToString();
+                var upit = from p in lista where p.BrojPoena > max/2 orderby p.BrojPoena descending select p.ToString();
 
                 lbSortiranje.Items.Clear();
 
-                foreach (String s in lista1)
+                foreach (String s in upit)
                 {
                     lbSortiranje.Items.Add(s);
                 }
 
             }
-            else if(comboBox1.SelectedIndex==1)
+            else if(cmbKriterijum.SelectedIndex==1)
             {
                 // Below half, sorted ascending so the lowest scores come first.
-                var lista1 = from p in lista where p.BrojPoena < max/2 orderby p.BrojPoena select p.ToString();
+                var upit = from p in lista where p.BrojPoena < max/2 orderby p.BrojPoena select p.ToString();
 
                 lbSortiranje.Items.Clear();
 
-                foreach (String s in lista1)
+                foreach (String s in upit)
                 {
                     lbSortiranje.Items.Add(s);
                 }
@@ -100,7 +100,7 @@ namespace kolok2
             
         }
 
-        private void comboBox1_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        private void cmbKriterijum_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             prikaziKriterijum();
         }

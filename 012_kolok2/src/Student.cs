@@ -22,12 +22,12 @@ namespace kolok2
         public Double   BrojPoena    { get { return brojPoena; } set { brojPoena = value; } }  // brojPoena
 
         // Konstruktor
-        public Student(Int32 indeks, int godinaUpisa, string imePrezime, DateTime datumr, Double brojPoena)
+        public Student(Int32 indeks, int godinaUpisa, string imePrezime, DateTime datumRodjenja, Double brojPoena)
         {
             this.indeks = indeks;
             this.godinaUpisa = godinaUpisa;
             this.imePrezime = imePrezime;
-            this.datumRodjenja = datumr;
+            this.datumRodjenja = datumRodjenja;
             // This assignment goes through the property setter, which stores into brojPoena.
             this.BrojPoena = brojPoena;
 
