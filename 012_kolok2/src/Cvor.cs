@@ -1,8 +1,8 @@
 namespace kolok2
 {
     /// <summary>
-    /// A tree node whose value is fixed at construction. The child links levoDete and desnoDete are public and
-    /// set directly.
+    /// A tree node whose value is fixed at construction. The child links levoDete and desnoDete
+    /// are public and set directly.
     /// </summary>
     public class Cvor<T>
     {
