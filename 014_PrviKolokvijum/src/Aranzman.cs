@@ -62,22 +62,22 @@ namespace PrviKolokvijum
         }
 
         //dodavanje karata u listu karata
-        public void dodajKarte(List<Karta> k)
+        public void dodajKarte(List<Karta> listaKarata)
         {
             // First and Last throw InvalidOperationException on an empty list, so at least one
             // ticket is needed.
-            Karta prva = k.First();
-            Karta poslednja = k.Last();
-            foreach (Karta ka in k)
+            Karta prva = listaKarata.First();
+            Karta poslednja = listaKarata.Last();
+            foreach (Karta karta in listaKarata)
             {
                 try
                 {
                     if (prva.PocetnaDestinacija.Equals(PocetnaDestinacija)) 
                     {
-                        karte.Add(ka);
+                        karte.Add(karta);
                     }
                     else {
-                        throw new GreskaAranzmana(ka, "Pocetna destinacija nije ista!");
+                        throw new GreskaAranzmana(karta, "Pocetna destinacija nije ista!");
                     }
 
                 }
@@ -89,7 +89,7 @@ namespace PrviKolokvijum
                 {
                     if (!poslednja.KrajnjaDestinacija.Equals(KrajnjaDestinacija))
                     {
-                        throw new GreskaAranzmana(ka, "Krajnja destinacija nije ista!");
+                        throw new GreskaAranzmana(karta, "Krajnja destinacija nije ista!");
                     }
                 }
                 catch (GreskaAranzmana ex) {

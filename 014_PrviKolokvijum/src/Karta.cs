@@ -81,8 +81,7 @@ namespace PrviKolokvijum
             {
                 if (razdaljinaUKilometrima > 100){
                     double kilometriIznadSto = razdaljinaUKilometrima - 100;
-                    double noviPopust = kilometriIznadSto * cenaKartePoKilometru * 0.9;
-                    return noviPopust;
+                    return kilometriIznadSto * cenaKartePoKilometru * 0.9;
                     
                 }
                 return 0;

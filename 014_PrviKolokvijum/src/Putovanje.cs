@@ -39,33 +39,33 @@ namespace PrviKolokvijum
             aranzmani = new List<Aranzman>();
         }
 
-        public void dodajAranzmane(List<Aranzman> a)
+        public void dodajAranzmane(List<Aranzman> listaAranzmana)
         {
             // First and Last throw InvalidOperationException on an empty list, so at least one
             // package is needed.
-            Aranzman prvi = a.First();
-            Aranzman poslednji = a.Last();
+            Aranzman prvi = listaAranzmana.First();
+            Aranzman poslednji = listaAranzmana.Last();
             
-            foreach (Aranzman ar in a)
+            foreach (Aranzman aranzman in listaAranzmana)
             {
                 try
                 {
                     if (!prvi.PocetnaDestinacija.Equals(pocetnaDestinacija))
                     {
-                        throw new GreskaPutovanja(ar, "Pocetna destinacija nije ista!");
+                        throw new GreskaPutovanja(aranzman, "Pocetna destinacija nije ista!");
                     }
 
                 }
                 catch (GreskaAranzmana ex)
                 {
-                    throw new GreskaPutovanja(ar, "Pocetna destinacija nije ista!");
+                    throw new GreskaPutovanja(aranzman, "Pocetna destinacija nije ista!");
                 }
 
                 try
                 {
                     if (!poslednji.KrajnjaDestinacija.Equals(pocetnaDestinacija))
                     {
-                        throw new GreskaPutovanja(ar,"Krajnja destinacija nije ista!");
+                        throw new GreskaPutovanja(aranzman,"Krajnja destinacija nije ista!");
                     }
                 }
                 catch (GreskaAranzmana ex)
@@ -74,7 +74,7 @@ namespace PrviKolokvijum
                 }
                 // A failed check throws out of this method, so this add runs only for a list that
                 // passed both checks.
-                aranzmani.Add(ar);
+                aranzmani.Add(aranzman);
 
             }
         }
