@@ -27,32 +27,32 @@ namespace drugiPopravni
             else
             {
                 Cvor<T> p = glava;
-                Cvor<T> Prosli = null;
+                Cvor<T> prosli = null;
                 while (p != null)
                 {
                     // Only a result of exactly 1 goes left; equal values go right, so equal points
                     // stay in insertion order.
                     if (p.Vrednost.CompareTo(podatak) == 1)
                     {
-                        Prosli = p;
+                        prosli = p;
                         p = p.levi;
                     }
                     else
                     {
-                        Prosli = p;
+                        prosli = p;
                         p = p.desni;
                     }
 
                 }
                 // Repeats the loop's rule to pick which side of the last visited node gets the new
                 // node.
-                if(Prosli.Vrednost.CompareTo(podatak) == 1)
+                if(prosli.Vrednost.CompareTo(podatak) == 1)
                 {
-                    Prosli.levi = new Cvor<T>(podatak);
+                    prosli.levi = new Cvor<T>(podatak);
                 }
                 else
                 {
-                    Prosli.desni = new Cvor<T>(podatak);
+                    prosli.desni = new Cvor<T>(podatak);
                 }
             }
             lista.Clear();
@@ -76,10 +76,10 @@ namespace drugiPopravni
         {
             
             
-            foreach (var Tel in lista)
+            foreach (var podatak in lista)
             {
-                if (uslov(Tel))
-                    yield return Tel;
+                if (uslov(podatak))
+                    yield return podatak;
             }
             
         }

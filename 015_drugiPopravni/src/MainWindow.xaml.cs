@@ -33,15 +33,15 @@ namespace drugiPopravni
         {
             try
             {
-                int a;
-                int b;
-                int c;
-                if(txtIme.Text != "" && int.TryParse(txtIndex.Text, out a) && int.TryParse(txtUpisan.Text, out b) && int.TryParse(txtPoeni.Text, out c))
+                int indeks;
+                int godinaUpisa;
+                int brojPoena;
+                if(txtIme.Text != "" && int.TryParse(txtIndex.Text, out indeks) && int.TryParse(txtUpisan.Text, out godinaUpisa) && int.TryParse(txtPoeni.Text, out brojPoena))
                 {
                     // Casting the nullable SelectedDate throws when no date is picked; the catch
                     // below then shows the same message as invalid fields.
-                    Student student = new Student(a, b, txtIme.Text, (DateTime)dpRodjen.SelectedDate);
-                    student.BrojPoena = c;
+                    Student student = new Student(indeks, godinaUpisa, txtIme.Text, (DateTime)dpRodjen.SelectedDate);
+                    student.BrojPoena = brojPoena;
                     // A student with an already used index and enrolment year is silently skipped,
                     // even if points differ.
                     if (!dodati.Contains(student))
@@ -131,7 +131,7 @@ namespace drugiPopravni
             {
                 // Position is zero-based: 0 is the student with the fewest points.
                 if (redni >= 0 && redni < stablo.Count)
-                    txtStudent.Content = stablo[redni].ToString();
+                    lblStudent.Content = stablo[redni].ToString();
                 else
                     MessageBox.Show("Nema toliko studenata!");
                 

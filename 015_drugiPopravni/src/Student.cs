@@ -36,10 +36,10 @@ namespace drugiPopravni
             get { return brojPoena; }
             set { brojPoena = value; }
         }
-        public Student(int index, int upisan,string ime, DateTime datum)
+        public Student(int index, int godinaUpisa,string ime, DateTime datum)
         {
             this.index = index;
-            this.godinaUpisa = upisan;
+            this.godinaUpisa = godinaUpisa;
             this.imeIPrezime = ime;
             this.datumRodjenja = datum;
         }
