@@ -5,18 +5,18 @@ namespace ConsoleApplication1
 {
     public class Aranzman : IPopust
     {
-        private string pocetnadestinacija;
+        private string pocetnaDestinacija;
         private string krajnjaDestinacija;
-        private bool lastminute;
+        private bool lastMinute;
         private int brojNocenja;
         private double cenaNocenja;
         private double popust;
         protected List<Karta> listaKarata = new List<Karta>();
 
-        public string Pocetnadestinacija
+        public string PocetnaDestinacija
         {
-            get { return pocetnadestinacija; }
-            set { pocetnadestinacija = value; }
+            get { return pocetnaDestinacija; }
+            set { pocetnaDestinacija = value; }
         }
         public string KrajnjaDestinacija
         {
@@ -26,9 +26,9 @@ namespace ConsoleApplication1
 
         public Aranzman(string poc, string kraj, int noci, double cenanoc, bool last)
         {
-            this.pocetnadestinacija = poc;
+            this.pocetnaDestinacija = poc;
             this.krajnjaDestinacija = kraj;
-            this.lastminute = last;
+            this.lastMinute = last;
             this.cenaNocenja = cenanoc;
             this.brojNocenja = noci;
         }
@@ -37,14 +37,14 @@ namespace ConsoleApplication1
         /// Appends the tickets only when the first starts at the package start and the last ends at
         /// the package end.
         /// </summary>
-        public void dodajkartu(List<Karta> karte)
+        public void dodajKarte(List<Karta> karte)
         {
-            Karta k1 = karte.First();
-            Karta k2;
-            if (k1.PocetnaDestinacija == pocetnadestinacija)
+            Karta prva = karte.First();
+            Karta poslednja;
+            if (prva.PocetnaDestinacija == pocetnaDestinacija)
             {
-                k2 = karte.Last();
-                if (k2.KrajnjaDestinacija == krajnjaDestinacija)
+                poslednja = karte.Last();
+                if (poslednja.KrajnjaDestinacija == krajnjaDestinacija)
                 {
 
                     foreach (Karta k in karte)
@@ -62,7 +62,7 @@ namespace ConsoleApplication1
             get { return popust; }
             set
             {
-                if (lastminute == true)
+                if (lastMinute == true)
                 {
                     popust = CenaAranzmana*0.3;
                 }
@@ -80,12 +80,12 @@ namespace ConsoleApplication1
                 double suma = 0;
                 foreach (Karta k in listaKarata)
                 {
-                    AutobuskaKarta A1 = k as AutobuskaKarta;
-                    Voznakarta V1 = k as Voznakarta;
-                    AvionskaKarta Av1 = k as AvionskaKarta;
-                    if (A1 != null) suma = suma + A1.dajCenuKarte();
-                    if (V1 != null) suma = suma + V1.dajCenuKarte();
-                    if (Av1 != null) suma = suma + Av1.dajCenuKarte();
+                    AutobuskaKarta autobuska = k as AutobuskaKarta;
+                    Voznakarta vozna = k as Voznakarta;
+                    AvionskaKarta avionska = k as AvionskaKarta;
+                    if (autobuska != null) suma = suma + autobuska.dajCenuKarte();
+                    if (vozna != null) suma = suma + vozna.dajCenuKarte();
+                    if (avionska != null) suma = suma + avionska.dajCenuKarte();
                 }
                 // Nights times price per night plus the ticket sum, for example 3 * 20 + 30 = 90.
                 return brojNocenja*cenaNocenja + suma;
@@ -95,18 +95,18 @@ namespace ConsoleApplication1
 
         public override string ToString()
         {
-            string a = "";
+            string ispis = "";
             if (listaKarata != null)
             {
                 foreach (Karta karta in listaKarata)
                 {
                     if (karta != null)
                     {
-                        a = a + " " + karta.ID + " " + karta.PocetnaDestinacija + "-" + karta.KrajnjaDestinacija;
+                        ispis = ispis + " " + karta.ID + " " + karta.PocetnaDestinacija + "-" + karta.KrajnjaDestinacija;
                     }
                 }
             }
-            return "Aranzman: " + pocetnadestinacija + "-" + krajnjaDestinacija + a;
+            return "Aranzman: " + pocetnaDestinacija + "-" + krajnjaDestinacija + ispis;
         }
 
     }

@@ -11,7 +11,7 @@ namespace ConsoleApplication1
         /// </summary>
         public override double dajCenuKarte()
         {
-            return razdaljinaUKilometrima * cenaKartepoKilometru;
+            return razdaljinaUKilometrima * cenaKartePoKilometru;
         }
 
 

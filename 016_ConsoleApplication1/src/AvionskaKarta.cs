@@ -12,7 +12,7 @@ namespace ConsoleApplication1
         {
             this.prtljag = prtljag;
             this.lastMinute = last;
-            popust = (razdaljinaUKilometrima*cenaKartepoKilometru)/2;
+            popust = (razdaljinaUKilometrima*cenaKartePoKilometru)/2;
         }
 
         public double Popust
@@ -31,18 +31,18 @@ namespace ConsoleApplication1
             {
                 if (lastMinute == true)
                 {
-                    return razdaljinaUKilometrima*cenaKartepoKilometru + 100 - Popust;
+                    return razdaljinaUKilometrima*cenaKartePoKilometru + 100 - Popust;
                 }
 
-                return razdaljinaUKilometrima*cenaKartepoKilometru + 100;
+                return razdaljinaUKilometrima*cenaKartePoKilometru + 100;
 
             }
             // Without baggage, 442 * 0.05 = 22.1 before any last-minute discount.
             if (lastMinute == true)
             {
-                return razdaljinaUKilometrima*cenaKartepoKilometru - Popust;
+                return razdaljinaUKilometrima*cenaKartePoKilometru - Popust;
             }
-            return razdaljinaUKilometrima*cenaKartepoKilometru;
+            return razdaljinaUKilometrima*cenaKartePoKilometru;
         }
     }
 }

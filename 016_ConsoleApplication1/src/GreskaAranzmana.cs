@@ -1,5 +1,4 @@
 using System;
-using System;
 
 namespace ConsoleApplication1
 {
@@ -12,10 +11,10 @@ namespace ConsoleApplication1
         /// <summary>
         /// The message is kept here and not passed to Exception, so only ToString shows it.
         /// </summary>
-        public GreskaAranzmana(Karta k1, string message)
+        public GreskaAranzmana(Karta karta, string poruka)
         {
-            karta = k1;
-            poruka = message;
+            this.karta = karta;
+            this.poruka = poruka;
         }
         public override string ToString()
         {

@@ -6,19 +6,19 @@ namespace ConsoleApplication1
     {
         protected Aranzman aranzman;
         private Putovanje putovanje;
-        private string p;
+        private string poruka;
 
-        public GreskaPutovanja(Putovanje putovanje, string p)
+        public GreskaPutovanja(Putovanje putovanje, string poruka)
         {
             this.putovanje = putovanje;
-            this.p = p;
+            this.poruka = poruka;
         }
 
         public override string Message
         {
             get
             {
-                return p;
+                return poruka;
             }
         }
 

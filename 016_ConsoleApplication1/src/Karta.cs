@@ -9,7 +9,7 @@ namespace ConsoleApplication1
         private string pocetnaDestinacija;
         private string krajnjaDestinacija;
         protected double razdaljinaUKilometrima;
-        protected double cenaKartepoKilometru;
+        protected double cenaKartePoKilometru;
         public abstract double dajCenuKarte();
         public string ID
         {
@@ -32,7 +32,7 @@ namespace ConsoleApplication1
         /// </summary>
         public Karta(string id, string poc, string kraj, double razdaljinaukm, double cena)
         {
-            this.cenaKartepoKilometru = cena;
+            this.cenaKartePoKilometru = cena;
             this.id = id;
             this.krajnjaDestinacija = kraj;
             this.pocetnaDestinacija = poc;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System;
 
 namespace ConsoleApplication1
 {
@@ -8,8 +7,8 @@ namespace ConsoleApplication1
     {
         static void Main(string[] args)
         {
-            Putovanje p1 = new Putovanje("Kragujevac", "Prag");
-            List<Aranzman> listaPutovanja = new List<Aranzman>();
+            Putovanje putovanje = new Putovanje("Kragujevac", "Prag");
+            List<Aranzman> listaAranzmana = new List<Aranzman>();
             // Package from Kragujevac to Budimpesta with 3 nights at 20 each, so nights add 3 * 20
             // = 60 to its price.
             Aranzman a1 = new Aranzman("Kragujevac", "Budimpesta", 3, 20, false);
@@ -20,20 +19,18 @@ namespace ConsoleApplication1
             karte.Add(new AutobuskaKarta("AVION_102", "Beograd", "Prag", 320, 1.0));
             // Tickets are kept only if the first starts in Kragujevac and the last ends in
             // Budimpesta.
-            a1.dodajkartu(karte);
+            a1.dodajKarte(karte);
             Console.WriteLine(a1.ToString());
             Aranzman a2 = new Aranzman("Budimpesta", "Prag", 5, 20, true);
-            List<Karta> c2;
-            c2 = new List<Karta>();
-            c2.Add(new AvionskaKarta("AVION_201", "Budimpesta", "Prag", 442, 0.05, false, true));
+            List<Karta> karte2 = new List<Karta>();
+            karte2.Add(new AvionskaKarta("AVION_201", "Budimpesta", "Prag", 442, 0.05, false, true));
             Aranzman a3 = new Aranzman("Prag", "Kragujevac", 0, 0, true);
-            List<Karta> c3;
-            c3 = new List<Karta>();
-            c3.Add(new AvionskaKarta("AVION_301", "Prag", "Budimpesta", 442, 0.1, false, true));
-            a3.dodajkartu(c3);
+            List<Karta> karte3 = new List<Karta>();
+            karte3.Add(new AvionskaKarta("AVION_301", "Prag", "Budimpesta", 442, 0.1, false, true));
+            a3.dodajKarte(karte3);
             Console.WriteLine(a3.ToString());
             // The list is still empty, so the trip keeps no packages.
-            p1.dodajaranzmane(listaPutovanja);
+            putovanje.dodajAranzmane(listaAranzmana);
 
             Console.ReadKey();
 

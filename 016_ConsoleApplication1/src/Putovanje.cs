@@ -37,23 +37,23 @@ namespace ConsoleApplication1
         /// Replaces the package list only when it is non-empty, its first package starts at the
         /// trip's start and its last ends at the trip's end.
         /// </summary>
-        public void dodajaranzmane(List<Aranzman> ar)
+        public void dodajAranzmane(List<Aranzman> listaAranzmana)
         {
-            if (ar.Count != 0)
+            if (listaAranzmana.Count != 0)
             {
-                Aranzman a1;
-                Aranzman a2;
-                a1 = ar.First();
-                if (a1 != null)
+                Aranzman prvi;
+                Aranzman poslednji;
+                prvi = listaAranzmana.First();
+                if (prvi != null)
                 {
-                    if (a1.Pocetnadestinacija == pocetnaDestinacija)
+                    if (prvi.PocetnaDestinacija == pocetnaDestinacija)
                     {
-                        a2 = ar.Last();
-                        if (a2 != null)
+                        poslednji = listaAranzmana.Last();
+                        if (poslednji != null)
                         {
-                            if (a2.KrajnjaDestinacija == krajnjaDestinacija)
+                            if (poslednji.KrajnjaDestinacija == krajnjaDestinacija)
                             {
-                                aranzmani = ar;
+                                aranzmani = listaAranzmana;
                             }
 
 

@@ -10,7 +10,7 @@ namespace ConsoleApplication1
 
         public override double dajCenuKarte()
         {
-            return razdaljinaUKilometrima * cenaKartepoKilometru;
+            return razdaljinaUKilometrima * cenaKartePoKilometru;
         }
 
         public double Popust

@@ -28,7 +28,7 @@ namespace ConsoleApplication1
         /// </summary>
         public override double dajCenuKarte()
         {
-            return razdaljinaUKilometrima * cenaKartepoKilometru-Popust;
+            return razdaljinaUKilometrima * cenaKartePoKilometru-Popust;
         }
 
     }

@@ -38,16 +38,16 @@ namespace EnterpriseApplications.Tests
         public void AranzmanIPutovanje_PrihvatajuSamoListuKojaSePoklapaNaKrajevima()
         {
             var aranzman = new Aranzman("Kragujevac", "Budimpesta", 3, 20, false);
-            aranzman.dodajkartu(new List<Karta> { new AutobuskaKarta("B1", "Kragujevac", "Prag", 0.2, 150) });
-            aranzman.dodajkartu(new List<Karta> { new AutobuskaKarta("B2", "Kragujevac", "Beograd", 0.2, 150), new AutobuskaKarta("B3", "Beograd", "Budimpesta", 1, 320) });
+            aranzman.dodajKarte(new List<Karta> { new AutobuskaKarta("B1", "Kragujevac", "Prag", 0.2, 150) });
+            aranzman.dodajKarte(new List<Karta> { new AutobuskaKarta("B2", "Kragujevac", "Beograd", 0.2, 150), new AutobuskaKarta("B3", "Beograd", "Budimpesta", 1, 320) });
             Assert.Equal(410, aranzman.CenaAranzmana, 6);
             Assert.Equal("Aranzman: Kragujevac-Budimpesta B2 Kragujevac-Beograd B3 Beograd-Budimpesta", aranzman.ToString());
 
             var putovanje = new Putovanje("Kragujevac", "Prag");
-            putovanje.dodajaranzmane(new List<Aranzman> { aranzman });
+            putovanje.dodajAranzmane(new List<Aranzman> { aranzman });
             Assert.Equal("putovanje: Kragujevac->Prag", putovanje.ToString());
             var doPraga = new Aranzman("Kragujevac", "Prag", 0, 0, false);
-            putovanje.dodajaranzmane(new List<Aranzman> { doPraga });
+            putovanje.dodajAranzmane(new List<Aranzman> { doPraga });
             Assert.Equal("putovanje: Kragujevac->Prag Aranzman: Kragujevac-Prag", putovanje.ToString());
         }
     }
