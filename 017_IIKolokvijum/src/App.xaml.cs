@@ -1,0 +1,8 @@
+namespace IIKolokvijum
+{
+    using System;
+    
+    public partial class App : System.Windows.Application
+    {
+    }
+}
