@@ -170,12 +170,12 @@ namespace PopravniII
             set { brojPoena = value; }
         }
 
-        public Student(int index, int godina, string ime, System.DateTime dob)
+        public Student(int index, int godina, string ime, System.DateTime datum)
         {
             this.index = index;
             godinaUpisa = godina;
             imeIPrezime = ime;
-            datumRodjenja = dob;
+            datumRodjenja = datum;
         }
 
         /// <summary>

@@ -53,12 +53,12 @@ namespace PopravniII
             try
             {
                 if (indextxt.Text != "" && imetxt.Text != "" && godinatxt.Text != "" &&
-                    datumtxt.SelectedDate != null && poenitxt.Text != "")
+                    datumpicker.SelectedDate != null && poenitxt.Text != "")
                 {
                     // int.Parse, double.Parse and the cast of SelectedDate throw on bad input. The
                     // catch below then reports the error and clears every input field.
                     Student s = new Student(int.Parse(indextxt.Text), int.Parse(godinatxt.Text),
-                        imetxt.Text, (System.DateTime)datumtxt.SelectedDate);
+                        imetxt.Text, (System.DateTime)datumpicker.SelectedDate);
                     s.BrojPoena = double.Parse(poenitxt.Text);
 
                     // A duplicate means the same index number and enrolment year; points and name
@@ -78,7 +78,7 @@ namespace PopravniII
                 MessageBox.Show("Niste pravilno uneli podatke!");
 
                 poenitxt.Text = godinatxt.Text = imetxt.Text = indextxt.Text = "";
-                datumtxt.SelectedDate = null;
+                datumpicker.SelectedDate = null;
             }
 
         }
@@ -110,8 +110,6 @@ namespace PopravniII
             {
                 try
                 {
-                    Student s;
-
                     // This is the threshold, half of the entered maximum. For example, a maximum
                     // of 20 gives 10: a student with 15 points passes and one with 8 does not. A
                     // non-numeric maximum throws and reaches the catch.
@@ -122,22 +120,19 @@ namespace PopravniII
                         // maximum counts as passed.
                         foreach (Student x in stablo.VratiEnumeratorPremaSelekciji(x => (x.BrojPoena >= max)))
                         {
-                            s = x;
-                            pretragalist.Items.Add(s);
+                            pretragalist.Items.Add(x);
                         }
                     }
                     else
                     {
                         List<Student> lhelp = new List<Student>();
 
-                        lhelp.Clear();
                         // This is the complement of the pass test (strictly below half), limited
                         // to birth years 1991 and 1992.
                         foreach (Student x in stablo.VratiEnumeratorPremaSelekciji(x => (x.BrojPoena < max && (x.DatumRodjenja.Year == 1991 ||
                             x.DatumRodjenja.Year == 1992))))
                         {
-                            s = x;
-                            lhelp.Add(s);
+                            lhelp.Add(x);
                         }
 
                         // The traversal order is highest points first, so reversing lists the
@@ -146,8 +141,7 @@ namespace PopravniII
 
                         foreach (Student x in lhelp)
                         {
-                            s = x;
-                            pretragalist.Items.Add(s);
+                            pretragalist.Items.Add(x);
                         }
                     }
                 }
@@ -173,7 +167,7 @@ namespace PopravniII
             }
         }
 
-        private void button1_Click(object sender, RoutedEventArgs e)
+        private void osvezibtn_Click(object sender, RoutedEventArgs e)
         {
             osvezilistu();
         }
