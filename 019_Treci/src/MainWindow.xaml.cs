@@ -22,9 +22,9 @@ namespace Treci
             InitializeComponent();
             dc =  new FudbalDataContext();
             PopuniListView();
-             // Selecting by IDUtakmice makes listView1.SelectedValue the match ID rather than the
+             // Selecting by IDUtakmice makes lvUtakmice.SelectedValue the match ID rather than the
              // whole row object.
-             listView1.SelectedValuePath = "IDUtakmice";
+             lvUtakmice.SelectedValuePath = "IDUtakmice";
             
 
         }
@@ -33,23 +33,15 @@ namespace Treci
         /// Builds "home:away" by counting Gol rows for this match per team ID. For example, 2 home
         /// goals and 1 away goal give "2:1"; with no goals it gives "0:0".
         /// </summary>
-        private string OdrediRezultat(int IDtekme, int IDDomacina, int IDGosta)
+        private string OdrediRezultat(int idUtakmice, int idDomacina, int idGosta)
         {
-             int BrojcanaVrednostDomacina = 0, BrojcanaVrednostGosta = 0 ;
-            string rezultat ;
             var brojDomacih = (from gols in dc.Gols 
-                         where gols.IDUtakmice == IDtekme && gols.IDEkipe == IDDomacina
+                         where gols.IDUtakmice == idUtakmice && gols.IDEkipe == idDomacina
                          select gols).Count() ;
             var brojGostujucih = (from gols in dc.Gols
-                                  where gols.IDUtakmice == IDtekme && gols.IDEkipe == IDGosta
+                                  where gols.IDUtakmice == idUtakmice && gols.IDEkipe == idGosta
                                   select gols).Count();
-            BrojcanaVrednostDomacina = brojDomacih ;
-            BrojcanaVrednostGosta = brojGostujucih ;
-
-
-
-            rezultat = BrojcanaVrednostDomacina.ToString() + ":" + BrojcanaVrednostGosta.ToString();
-            return rezultat;
+            return brojDomacih.ToString() + ":" + brojGostujucih.ToString();
 
         }
 
@@ -61,7 +53,6 @@ namespace Treci
         private string OdrediVreme(DateTime sadasnjeVreme, DateTime vremePocetkaUtakmice)
         {
             string vreme = " ";
-            int v = 0;
             double razlika = sadasnjeVreme.Subtract(vremePocetkaUtakmice).TotalMinutes;
             if (razlika <= 0)
             {
@@ -76,14 +67,12 @@ namespace Treci
             {
 
                 // Casting truncates, so 70.9 elapsed minutes becomes 70 and then 55.
-                v = (int)razlika - 15;
-                vreme = v.ToString();
+                vreme = ((int)razlika - 15).ToString();
 
             }
             else if (razlika > 0 && razlika < 45)
             {
-                 v = (int)razlika ;
-                 vreme = v.ToString();
+                 vreme = ((int)razlika).ToString();
             }
             return vreme ;
 
@@ -97,14 +86,14 @@ namespace Treci
         /// </summary>
         private void PopuniListView()
         {
-            listView1.Items.Clear();
+            lvUtakmice.Items.Clear();
             var utakmice = from u in dc.Utakmicas
                            join d in dc.Ekipas on u.IDEkipeDomacina equals d.ID
                            join g in dc.Ekipas on u.IDEkipeGosta equals g.ID
                            select new { u.ID, u.IDEkipeDomacina, u.IDEkipeGosta, u.PocetakUtakmice, Domacin = d.Naziv, Gost = g.Naziv };
             foreach (var u in utakmice.ToList())
             {
-                listView1.Items.Add(new
+                lvUtakmice.Items.Add(new
                 {
                     IDUtakmice = u.ID,
                     u.Domacin,
@@ -115,18 +104,18 @@ namespace Treci
             }
         }
 
-       private void button1_Click(object sender, RoutedEventArgs e)
+       private void btnOsvezi_Click(object sender, RoutedEventArgs e)
        {
            PopuniListView();
        }
 
 
-        private void listView1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        private void lvUtakmice_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
            
             // Passes the shared context and the list, so the new window works on the same change
             // tracking as this one.
-            UnosNovogPogotkaWindow unosNovogPogotkaWindow = new UnosNovogPogotkaWindow(dc, listView1)
+            UnosNovogPogotkaWindow unosNovogPogotkaWindow = new UnosNovogPogotkaWindow(dc, lvUtakmice)
             { Title = "Unos novog pogotka" };
             unosNovogPogotkaWindow.Show();
             

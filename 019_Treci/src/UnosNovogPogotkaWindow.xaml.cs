@@ -11,16 +11,16 @@ namespace Treci
     public partial class UnosNovogPogotkaWindow : Window
     {
         private FudbalDataContext dc;
-        private int IDUtakmice;
+        private int idUtakmice;
 
         public UnosNovogPogotkaWindow(FudbalDataContext dc, ListView listView)
         {
             InitializeComponent();
             this.dc = dc;
             // With no row selected the id stays 0, which matches no match.
-            IDUtakmice = Convert.ToInt32(listView.SelectedValue);
+            idUtakmice = Convert.ToInt32(listView.SelectedValue);
             cmbEkipa.ItemsSource = (from u in dc.Utakmicas
-                                    where u.ID == IDUtakmice
+                                    where u.ID == idUtakmice
                                     from e in dc.Ekipas
                                     where e.ID == u.IDEkipeDomacina || e.ID == u.IDEkipeGosta
                                     select e).ToList();
@@ -41,7 +41,7 @@ namespace Treci
             Igrac igrac = cmbIgrac.SelectedItem as Igrac;
             if (ekipa == null || igrac == null)
                 return;
-            dc.Gols.InsertOnSubmit(new Gol { IDUtakmice = IDUtakmice, IDEkipe = ekipa.ID, IDIgraca = igrac.ID, VremeGola = DateTime.Now });
+            dc.Gols.InsertOnSubmit(new Gol { IDUtakmice = idUtakmice, IDEkipe = ekipa.ID, IDIgraca = igrac.ID, VremeGola = DateTime.Now });
             dc.SubmitChanges();
         }
     }
