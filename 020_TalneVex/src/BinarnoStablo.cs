@@ -19,10 +19,10 @@ namespace TalneVex
                 return;
             }
 
-            Cvor<T> pom = this.glava, upamtiMi = null;
+            Cvor<T> pom = this.glava, prethodni = null;
             while (pom != null)
             {
-                upamtiMi = pom;
+                prethodni = pom;
                 // Smaller-than-item values go left, so left holds items that compare before...
                 // Equal values go right, after earlier equals, keeping insertion order among ties.
                 if (pom.Vrednost.CompareTo(item) < 0)
@@ -31,13 +31,13 @@ namespace TalneVex
                     pom = pom.desni;
             }
             // Repeats the last comparison to decide which side of the leaf takes the new node.
-            if (upamtiMi.Vrednost.CompareTo(item) < 0)
+            if (prethodni.Vrednost.CompareTo(item) < 0)
             {
-                upamtiMi.levi = new Cvor<T>(item);
+                prethodni.levi = new Cvor<T>(item);
             }
             else
             {
-                upamtiMi.desni = new Cvor<T>(item);
+                prethodni.desni = new Cvor<T>(item);
             }
 
         }
@@ -50,7 +50,6 @@ namespace TalneVex
         {
             get
             {
-                T rezultat = default(T);
                 int brojac = 0;
                 foreach (T student in dajEnumerator())
                 {
@@ -58,7 +57,7 @@ namespace TalneVex
                         return student;
                     ++brojac;
                 }
-                return rezultat;
+                return default(T);
             }
         }
 

@@ -19,10 +19,10 @@ namespace TalneVex
             // Throws FormatException if tbMax is not a number; the combo handler checks this
             // first.
             int maximalanPoen = Convert.ToInt32(tbMax.Text);
-            DateTime datumIspita = student.DatumRodjenja;
+            DateTime datumRodjenja = student.DatumRodjenja;
 
             // Integer division: for a maximum of 15 the bar is 7, so 7.5 points passes.
-            if (student.BrojPoena > maximalanPoen/2 && (datumIspita.Year == 1991 || datumIspita.Year == 1992))
+            if (student.BrojPoena > maximalanPoen/2 && (datumRodjenja.Year == 1991 || datumRodjenja.Year == 1992))
                 return true;    
             else
                 return false;
@@ -57,7 +57,7 @@ namespace TalneVex
         }
 
         //Dodavanje u stablo studenta
-        private void btn_Dodaj(object sender, RoutedEventArgs e)
+        private void btnDodaj_Click(object sender, RoutedEventArgs e)
         {
             string ime;
             int indeks, godinaUpisa;
@@ -96,9 +96,8 @@ namespace TalneVex
         }
 
         // Combo box - izbor pojedinih slucajeva selekcije studenata
-        private void comboBox1_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        private void cbUslov_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            Student pomoc;
             int maximalanBrojPoena;
 
             try
@@ -120,25 +119,22 @@ namespace TalneVex
             {
                 foreach (Student student in stablo.VratiEnumeratorPremaSelekciji(x => (x.BrojPoena > maximalanBrojPoena/2)))
                 {
-                    pomoc = student;
-                    lvRang.Items.Add(pomoc);
-                    pomocnaLista.Add(pomoc);
+                    lvRang.Items.Add(student);
+                    pomocnaLista.Add(student);
                 }
             }
             else if (cbUslov.SelectedIndex == 1)
             {
                 foreach (Student student in stablo.VratiEnumeratorPremaSelekciji(uslov))
                 {
-                    pomoc = student;
-                    pomocnaLista.Add(pomoc);
+                    pomocnaLista.Add(student);
                 }
                 // List.Sort uses Student.CompareTo and is not stable, so students with equal
                 // points may swap order.
                 pomocnaLista.Sort();
                 foreach (Student student in pomocnaLista)
                 {
-                    pomoc = student;
-                    lvRang.Items.Add(pomoc);
+                    lvRang.Items.Add(student);
                 }
             }          
         }
@@ -150,8 +146,8 @@ namespace TalneVex
             {
                 // Ranks are entered from 1; a bad number or out-of-range rank is ignored and the
                 // label keeps its old content.
-                int rangI = Convert.ToInt32(tbRangIndex.Text) - 1;
-                labelStudent.Content = pomocnaLista[rangI];
+                int rang = Convert.ToInt32(tbRangIndex.Text) - 1;
+                labelStudent.Content = pomocnaLista[rang];
             }
             catch (Exception)
             {
