@@ -29,20 +29,20 @@ namespace II_popravni
             {
                 // Walks down from the root, keeping the last non-null node as the parent of the
                 // new leaf.
-                Cvor<T> corrente = glava;
+                Cvor<T> trenutni = glava;
                 Cvor<T> prethodni = null;
-                while(corrente!=null)
+                while(trenutni!=null)
                 {
-                    if (cvor.CompareTo(corrente)==1)
+                    if (cvor.CompareTo(trenutni)==1)
                     {
-                        prethodni = corrente;
-                        corrente = corrente.Desni;
+                        prethodni = trenutni;
+                        trenutni = trenutni.Desni;
                         
                     }
                     else
                     {
-                        prethodni = corrente;
-                        corrente = corrente.Levi;
+                        prethodni = trenutni;
+                        trenutni = trenutni.Levi;
                         
                     }
                     
@@ -69,9 +69,9 @@ namespace II_popravni
         /// </summary>
         public IEnumerator<Cvor<T>> GetEnumerator()
         {
-            foreach(Cvor<T> cvor1 in Obilazak(glava))
+            foreach(Cvor<T> cvor in Obilazak(glava))
             {
-                yield return cvor1;
+                yield return cvor;
 
             }
             

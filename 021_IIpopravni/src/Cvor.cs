@@ -45,9 +45,9 @@ namespace II_popravni
                 desni = value;
             }
         }
-        public Cvor(T vre)
+        public Cvor(T vrednost)
         {
-            Vrednost = vre;
+            Vrednost = vrednost;
 
         }
         /// <summary>

@@ -31,7 +31,7 @@ namespace II_popravni
         {
             // All five inputs must be filled in, index, year and points as numbers, before parsing;
             // otherwise a message is shown and nothing is added.
-            if(string.IsNullOrWhiteSpace(txtIme.Text)||!int.TryParse(txtIndeks.Text, out _)||!int.TryParse(txtGodina.Text, out _)||!double.TryParse(txtBrPoena.Text, out _)||datePicker1.SelectedDate==null)
+            if(string.IsNullOrWhiteSpace(txtIme.Text)||!int.TryParse(txtIndeks.Text, out _)||!int.TryParse(txtGodina.Text, out _)||!double.TryParse(txtBrPoena.Text, out _)||dpDatum.SelectedDate==null)
             {
                 MessageBox.Show("Morate popuniti sva polja!");
                 txtIme.Focus();
@@ -42,24 +42,24 @@ namespace II_popravni
                 int ind = int.Parse(txtIndeks.Text);
                 int god = int.Parse(txtGodina.Text);
                 string ime = txtIme.Text;
-                DateTime datum = (DateTime)datePicker1.SelectedDate;
-                double pon = double.Parse(txtBrPoena.Text);
+                DateTime datum = (DateTime)dpDatum.SelectedDate;
+                double poeni = double.Parse(txtBrPoena.Text);
 
-                Student s = new Student(ind, god, ime, datum, pon);
-                bool PostoiStudent = false;
+                Student s = new Student(ind, god, ime, datum, poeni);
+                bool postojiStudent = false;
                 // The tree is ordered by points, not by index and year, so the duplicate check has
                 // to scan every node.
-                foreach(Cvor<Student> s1 in stablo)
+                foreach(Cvor<Student> postojeci in stablo)
                 {
-                    if(s1.Vrednost.Indeks == s.Indeks && s1.Vrednost.GodinaUpisa == s.GodinaUpisa)
+                    if(postojeci.Vrednost.Indeks == s.Indeks && postojeci.Vrednost.GodinaUpisa == s.GodinaUpisa)
                     {
-                        PostoiStudent = true;
+                        postojiStudent = true;
                         
 
 
                     }
                 }
-                if (PostoiStudent == true)
+                if (postojiStudent == true)
                 {
                     MessageBox.Show("Ovaj student je vec unet!");
 
@@ -73,9 +73,9 @@ namespace II_popravni
                 // The list is rebuilt after every attempt, including a rejected one. In-order
                 // traversal makes it ascending by points.
                 lstbStudenti.Items.Clear();
-                foreach(Cvor<Student> cc in stablo)
+                foreach(Cvor<Student> cvor in stablo)
                 {
-                    lstbStudenti.Items.Add(cc.Vrednost.ToString());
+                    lstbStudenti.Items.Add(cvor.Vrednost.ToString());
                 }
 
 
@@ -102,10 +102,10 @@ namespace II_popravni
             else
                 MessageBox.Show("Nema studenta sa tim rangom!");
         }
-        private void combo_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        private void cmbRedosled_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             lstbPrikaz.Items.Clear();
-            foreach (Cvor<Student> cvor in stablo.Obidji(combo.SelectedIndex))
+            foreach (Cvor<Student> cvor in stablo.Obidji(cmbRedosled.SelectedIndex))
             {
                 lstbPrikaz.Items.Add(cvor.Vrednost.ToString());
             }
@@ -119,7 +119,7 @@ namespace II_popravni
             txtIndeks.Text = " ";
             txtGodina.Text = " ";
             txtBrPoena.Text = " ";
-            datePicker1.SelectedDate = null;
+            dpDatum.SelectedDate = null;
         }
     }
 }
