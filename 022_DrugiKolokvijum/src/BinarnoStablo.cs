@@ -21,9 +21,8 @@ namespace DrugiKolokvijum
                 dodajCvor(pomocni,dodati);
         }
 
-        public void dodajCvor(Cvor<T> pomm,Cvor<T> novi)
+        public void dodajCvor(Cvor<T> pomocni,Cvor<T> novi)
         {
-            Cvor<T> pomocni = pomm;
             // A result of 1 means the node's value is larger, so the search goes left, and -1
             // right; the new node takes the free child on that side. Equal values stop without
             // adding anything.

@@ -33,9 +33,9 @@ namespace DrugiKolokvijum
         /// <summary>
         /// A new node starts as a leaf with no children.
         /// </summary>
-        public Cvor(T vred)
+        public Cvor(T vrednost)
         {
-            vrednost = vred;
+            this.vrednost = vrednost;
             desnoDete = null;
             levoDete = null;
 

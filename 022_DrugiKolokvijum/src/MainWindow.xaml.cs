@@ -65,9 +65,9 @@ namespace DrugiKolokvijum
             listaStudenata.Items.Add(s6);
         }
 
-        private void button1_Click(object sender, RoutedEventArgs e)
+        private void btnDodaj_Click(object sender, RoutedEventArgs e)
         {
-            string imeIPrez = txtImePrezime.Text;
+            string imeIPrezime = txtImePrezime.Text;
             // Empty or non-numeric text, or no picked date, shows a message and adds nothing.
             if (!int.TryParse(txtIndeks.Text, out _) || !int.TryParse(txtGodina.Text, out _) || !dateDatum.SelectedDate.HasValue || !double.TryParse(txtPoeni.Text, out _))
             {
@@ -80,7 +80,7 @@ namespace DrugiKolokvijum
             DateTime datum = dateDatum.SelectedDate .Value;
             double poeni = double.Parse(txtPoeni.Text);
 
-            Student s = new Student(indeks, godina, imeIPrez, datum);
+            Student s = new Student(indeks, godina, imeIPrezime, datum);
             s.BrojPoena = poeni;
 
             studenti.Add(s);

@@ -41,11 +41,11 @@ namespace DrugiKolokvijum
              set { brojPoena = value; }
          }
 		 
-		public Student(int indeks, int godina, string imePrez, DateTime datum)
+		public Student(int indeks, int godina, string imeIPrezime, DateTime datum)
 		{ 
 			 this.indeks = indeks;
 			 this.godinaUpisa = godina;
-			 this.imeIPrezime = imePrez;
+			 this.imeIPrezime = imeIPrezime;
 			 this.datumRodjenja = datum;
 		
 		}
