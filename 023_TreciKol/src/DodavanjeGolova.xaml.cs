@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using Treci;
-using RezultatiDataContext = Treci.FudbalDataContext;
 
 namespace TreciKol
 {
@@ -12,42 +11,42 @@ namespace TreciKol
     /// </summary>
     public partial class DodavanjeGolova : Window
     {
-        private RezultatiDataContext rdc;
-        private int IDUtakmice;
-        private bool ind;
+        private FudbalDataContext rdc;
+        private int idUtakmice;
+        private bool mecJePoceo;
 
-        public DodavanjeGolova(RezultatiDataContext rdc, string IDutakmice, string ind)
+        public DodavanjeGolova(FudbalDataContext rdc, string idUtakmiceTekst, string minut)
         {
             InitializeComponent();
             this.rdc = rdc;
 
             // Text that is not a number leaves the id at 0, which matches no match.
-            int.TryParse(IDutakmice, out IDUtakmice);
+            int.TryParse(idUtakmiceTekst, out idUtakmice);
 
             // Any other text, including an empty one, counts as a started match.
-            if (ind == "mec nije poceo")
-                this.ind = false;
-            else this.ind = true;
+            if (minut == "mec nije poceo")
+                this.mecJePoceo = false;
+            else this.mecJePoceo = true;
 
-            pupuniVrednosti();
+            popuniVrednosti();
         }
-        private void pupuniVrednosti()
+        private void popuniVrednosti()
         {
-            if (ind == false)
+            if (mecJePoceo == false)
             {
-                cmbDodaj.IsEnabled = false;
+                btnDodaj.IsEnabled = false;
                 cmbIgrac.IsEnabled = false;
                 cmbTim.IsEnabled = false;
             }
             else
             {
                 var timovi = from u in rdc.Utakmicas
-                             where IDUtakmice == u.ID
+                             where idUtakmice == u.ID
                              join e in rdc.Ekipas on u.IDEkipeDomacina equals e.ID
                              select e;
 
                 var timovi2 = from u in rdc.Utakmicas
-                              where IDUtakmice == u.ID
+                              where idUtakmice == u.ID
                               join e in rdc.Ekipas on u.IDEkipeGosta equals e.ID
                               select e;
 
@@ -58,24 +57,24 @@ namespace TreciKol
             }
         }
 
-        private void cmbDodaj_Click(object sender, RoutedEventArgs e)
+        private void btnDodaj_Click(object sender, RoutedEventArgs e)
         {
-            Gol g = new Gol();
-            Igrac i = cmbIgrac.SelectedItem as Igrac;
+            Gol gol = new Gol();
+            Igrac igrac = cmbIgrac.SelectedItem as Igrac;
             Ekipa ekipa = cmbTim.SelectedItem as Ekipa;
-            if (i == null || ekipa == null)
+            if (igrac == null || ekipa == null)
             {
                 MessageBox.Show("Izaberite tim i igraca");
                 return;
             }
 
-            g.IDIgraca = i.ID;
-            g.IDUtakmice = IDUtakmice;
-            g.IDEkipe = ekipa.ID;
+            gol.IDIgraca = igrac.ID;
+            gol.IDUtakmice = idUtakmice;
+            gol.IDEkipe = ekipa.ID;
             // The goal time is the clock at the click, not the displayed match minute.
-            g.VremeGola = DateTime.Now;
+            gol.VremeGola = DateTime.Now;
 
-            rdc.Gols.InsertOnSubmit(g);
+            rdc.Gols.InsertOnSubmit(gol);
             // Submitting through the shared context makes the insert visible to the main window
             // without reloading.
             rdc.SubmitChanges();
@@ -87,13 +86,13 @@ namespace TreciKol
         }
         private void popuniIgrace()
         {
-            Ekipa e = cmbTim.SelectedItem as Ekipa;
+            Ekipa ekipa = cmbTim.SelectedItem as Ekipa;
 
             // With no team selected, the player list keeps whatever it held before.
-            if (e != null)
+            if (ekipa != null)
             {
                 var igraci = from i in rdc.Igracs
-                             where i.IDEkipe == e.ID
+                             where i.IDEkipe == ekipa.ID
                              select i;
 
                 cmbIgrac.ItemsSource = igraci;

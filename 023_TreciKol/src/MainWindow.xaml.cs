@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Treci;
-using RezultatiDataContext = Treci.FudbalDataContext;
 
 namespace TreciKol
 {
@@ -13,14 +12,14 @@ namespace TreciKol
     /// </summary>
     public partial class MainWindow : Window
     {
-        private RezultatiDataContext rdc;
+        private FudbalDataContext rdc;
         private string idUtakmice, id;
         public MainWindow()
         {
             InitializeComponent();
             // This one context is handed to every goal form, so goals inserted there are tracked
             // by the same instance.
-            rdc = new RezultatiDataContext();
+            rdc = new FudbalDataContext();
             popuniTabelu();
         }
 
@@ -54,47 +53,47 @@ namespace TreciKol
         private string kojeJeVreme(DateTime pocetak, DateTime trenutnoVreme)
         {
             string vrativreme = "";
-            // The value is minutes, not seconds. Example: start 20:00, now 21:10 gives 70, shown
-            // as "55'" after the 15 minute break is removed.
-            double sekunde = trenutnoVreme.Subtract(pocetak).TotalMinutes; /*za postavljanje proteklog vremena u minutima*/
+            // Example: start 20:00, now 21:10 gives 70 minutes, shown as "55'" after the 15 minute
+            // break is removed.
+            double minuti = trenutnoVreme.Subtract(pocetak).TotalMinutes; /*za postavljanje proteklog vremena u minutima*/
 
             // Branch order matters: 45 to 60 exclusive is the break, 60 to 105 is shifted back by
             // 15, and exactly 0 matches nothing and returns an empty string.
-            if (sekunde < 0)
+            if (minuti < 0)
                 vrativreme = "mec nije poceo";
-            else if (sekunde > 45 && sekunde < 60)
+            else if (minuti > 45 && minuti < 60)
                 vrativreme = "poluvreme";
-            else if (sekunde >= 60 && sekunde <= 105)
+            else if (minuti >= 60 && minuti <= 105)
             {
-                sekunde -= 15;
-                vrativreme = ((int)sekunde).ToString() + "'";
+                minuti -= 15;
+                vrativreme = ((int)minuti).ToString() + "'";
             }
-            else if (sekunde > 0 && sekunde <= 45)
-                vrativreme = ((int)sekunde).ToString() + "'";
+            else if (minuti > 0 && minuti <= 45)
+                vrativreme = ((int)minuti).ToString() + "'";
 
-            else if (sekunde > 105)
+            else if (minuti > 105)
                 vrativreme = "kraj";
 
 
 
             return vrativreme;
         }
-        private int kolikoGolovaDomacin(int Id)
+        private int kolikoGolovaDomacin(int idUtakmice)
         {
-            // Id is the match; only this team's goals scored up to now are counted.
+            // idUtakmice is the match; only this team's goals scored up to now are counted.
             var golovi = from u in rdc.Utakmicas
                          join gol in rdc.Gols on u.ID equals gol.IDUtakmice
-                         where u.ID == Id && gol.IDEkipe == u.IDEkipeDomacina && gol.VremeGola <= DateTime.Now
+                         where u.ID == idUtakmice && gol.IDEkipe == u.IDEkipeDomacina && gol.VremeGola <= DateTime.Now
                          select gol;
 
             return golovi.Count();
         }
-        private int kolikoGolovaGost(int Id)
+        private int kolikoGolovaGost(int idUtakmice)
         {
-            // Id is the match; only this team's goals scored up to now are counted.
+            // idUtakmice is the match; only this team's goals scored up to now are counted.
             var golovi = from u in rdc.Utakmicas
                          join gol in rdc.Gols on u.ID equals gol.IDUtakmice
-                         where u.ID == Id && gol.IDEkipe == u.IDEkipeGosta && gol.VremeGola <= DateTime.Now
+                         where u.ID == idUtakmice && gol.IDEkipe == u.IDEkipeGosta && gol.VremeGola <= DateTime.Now
                          select gol;
 
             return golovi.Count();
@@ -102,20 +101,18 @@ namespace TreciKol
 
         private void dodajGol(object sender, MouseButtonEventArgs e)
         {
-            string idU = null, m = null;
+            string idU = null, minut = null;
             // SelectedValue follows the current path, so each column is read right after its path
             // is set, both from the same selected row.
             lvLista.SelectedValuePath = "IDUtakmice";
             idU = Convert.ToString(lvLista.SelectedValue);
-            idU = idU.ToString();
             lvLista.SelectedValuePath = "Minut";
-            m = Convert.ToString(lvLista.SelectedValue);
-            m = m.ToString();
+            minut = Convert.ToString(lvLista.SelectedValue);
 
             // The minute text doubles as the started flag; the form disables input only for the
             // exact text "mec nije poceo".
-            DodavanjeGolova dg = new DodavanjeGolova(rdc, idU, m);
-            dg.Show();
+            DodavanjeGolova dodavanjeGolova = new DodavanjeGolova(rdc, idU, minut);
+            dodavanjeGolova.Show();
         }
     }
 }
