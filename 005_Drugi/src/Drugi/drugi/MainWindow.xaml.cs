@@ -12,39 +12,39 @@ namespace drugi
             InitializeComponent();
         }
 
-         private void Button_Click_1(object sender, RoutedEventArgs e)
+         private void Dodaj_Click(object sender, RoutedEventArgs e)
         {
-            bool flag = true;
+            bool ispravanUnos = true;
 
             // The checks stop at the first empty or non-numeric field, so only one message is shown
             // per click.
             if (imePrezime.Text == "")
             {
                 MessageBox.Show("Unesi ime");
-                flag = false;
+                ispravanUnos = false;
             }
-            if (flag && !int.TryParse(indeks.Text, out _))
+            if (ispravanUnos && !int.TryParse(indeks.Text, out _))
             {
                 MessageBox.Show("Unesi indeks");
-                flag = false;
+                ispravanUnos = false;
             }
-            if (flag && !int.TryParse(godina.Text, out _))
+            if (ispravanUnos && !int.TryParse(godina.Text, out _))
             {
                 MessageBox.Show("Unesi godinu");
-                flag = false;
+                ispravanUnos = false;
             }
-            if (flag && datum.Text == "")
+            if (ispravanUnos && datum.Text == "")
             {
                 MessageBox.Show("Unesi datum");
-                flag = false;
+                ispravanUnos = false;
             }
-            if (flag && !double.TryParse(poeni.Text, out _))
+            if (ispravanUnos && !double.TryParse(poeni.Text, out _))
             {
                 MessageBox.Show("Unesi poene");
-                flag = false;
+                ispravanUnos = false;
             }
            
-            if(flag)
+            if(ispravanUnos)
             {
                 string imePrezimeS = imePrezime.Text;
                 int indeksI = Convert.ToInt32(indeks.Text);
@@ -59,11 +59,11 @@ namespace drugi
         }
         
 
-        private void ComboBox_SelectionChanged_1(object sender, SelectionChangedEventArgs e)
+        private void Combo_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            int x = Combo.SelectedIndex;
+            int izbor = Combo.SelectedIndex;
             // Index 0 walks every listed student. Index -1 (no selection) and 1 do nothing.
-            if (x == 0)
+            if (izbor == 0)
             {
                 int i = 0;
                 // The loop ends only when GetItemAt throws ArgumentOutOfRangeException past the
@@ -82,7 +82,7 @@ namespace drugi
                     i++;
                 }
             }
-            else if (x == 1)
+            else if (izbor == 1)
             {
 
             }
